@@ -1,0 +1,78 @@
+namespace DeviceDriver.Types
+{
+	using System;
+	using global::Types;
+
+	/// <summary>
+	/// Summary for CParamValueBitEnum2.
+	/// </summary>
+	public class CParamValueBitEnum2 : CAttrValueBitEnum2, IParamValue, ICloneable
+    {
+		/// <summary>
+		/// clone override: call base class, and clone or reference internal values
+		/// </summary>
+		protected override void RefClone()
+		{
+			// Only the base class state is copied; the ushort is already duplicated.
+			base.RefClone();
+            // no internal members to duplicate
+		}
+
+		/// <summary>
+		/// default constructor
+		/// </summary>
+		internal CParamValueBitEnum2(){}
+
+		/// <summary>
+		/// constructor for given value
+		/// </summary>
+		/// <param name="newValue"></param>
+		internal CParamValueBitEnum2(ushort newValue): base(newValue){}
+
+		/// <summary>
+		/// Access to raw value
+		/// </summary>
+		internal ushort value
+		{
+			// Direct access to the base field with no range check.
+			get{ return m_value;}
+			set{ m_value = value;}
+		}
+
+		/// <summary>
+		/// get the byte representation
+		/// </summary>
+		/// <returns>bytes</returns>
+		public byte[] GetValueBytes()
+		{
+			// Host byte order, little endian; only the bits inside each byte are mirrored, the
+			// byte order is not reversed.
+			byte[] b = BitConverter.GetBytes(this.value);
+			CParamValue.SetBitOrder(b, 0, ByteSize);
+			return b;
+		}
+
+		/// <summary>
+		/// sets the byte representation of the value
+		/// </summary>
+		/// <param name="bytes"></param>
+		/// <param name="StartIndex"></param>
+		/// <returns></returns>
+		public Boolean SetValueBytes(byte[] bytes, ref Int32 StartIndex)
+		{
+			Boolean ret = false;
+			// Fewer than 2 remaining bytes leaves the value and StartIndex unchanged and returns
+			// false.
+			if(bytes.Length-StartIndex >= ByteSize)
+			{
+				// Mirrors the bits of the caller's bytes in place before decoding.
+				CParamValue.SetBitOrder(bytes, StartIndex, ByteSize);
+				// The two bytes are read in host order, matching GetValueBytes.
+				this.value = BitConverter.ToUInt16(bytes, StartIndex);
+				StartIndex = StartIndex + ByteSize;
+				ret = true;
+			}
+			return ret;
+		}
+	}//end CParamValueBitEnum2
+}//end namespace
