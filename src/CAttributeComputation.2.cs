@@ -2,12 +2,10 @@ using System;
 using log4net;
 using Types;
 using DeviceDriver.Types;
-using DeviceDriver.AttributeImplementation;
 using DeviceDriver.DeviceInteraction;
 
 namespace DeviceDriver
 {
-  using DDA = CAttributeDescription;
   using BYTE = System.Byte;
   using WORD = System.UInt16;
   using DWORD = System.UInt32;
@@ -22,7 +20,6 @@ namespace AttributeComputation
   : IAttributeComputationDirect_ForDDMethods
   {
     #region standard compute funktions
-    private static readonly ILog log	= LogManager.GetLogger(typeof(CAttributeComputation));
 
     /// <summary>
     /// Rebuilds which entries of this menu list carry list flag 1. Every item is cleared first and

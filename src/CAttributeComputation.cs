@@ -1,5 +1,4 @@
 using DeviceDriver.DeviceInteraction;
-using DeviceDriver.Observing;
 using DeviceDriver.Types;
 namespace DeviceDriver
 {

@@ -10,6 +10,7 @@ namespace DeviceDriver
     using DeviceDriver.AttributeIdTable; 
     using System.Diagnostics;
     using DeviceDriver.Types; 
+    using DebuggerLayer;
 
     /// <summary>
     /// class that holds Driver dependent informatin
@@ -267,7 +268,7 @@ namespace DeviceDriver
 
         bool IDriverManagement.PerformUploadFromDevice()
         { 
-            return IDriverManagement.PerformUploadFromDevice(true);
+            return ((IDriverManagement)this).PerformUploadFromDevice(true);
         } 
         
         bool IDriverManagement.PerformUploadFromDevice(bool CopyToOffline)
@@ -1074,7 +1075,7 @@ namespace DeviceDriver
         /// <summary>
         /// Assert and Fail only log at Fatal level. They never throw and do not stop execution.
         /// </summary>
-        internal static void Assert(bool cond, string txt, ILog useLog)
+        internal static void Assert(bool cond, string txt, ILog useLog = null)
         { 
             if (!cond && useLog != null) useLog.Fatal("Assertion Failed: " + txt);
         } // void Assert
@@ -1124,6 +1125,18 @@ namespace DeviceDriver
             }
 
             return strb.ToString();
+        }
+
+        /// <summary>
+        /// This reads the bytes as big-endian 16 bit words, for example {1, 2, 3, 4} gives {0x0102,
+        /// 0x0304}. A last odd byte is dropped.
+        /// </summary>
+        public static ushort[] ConvertByteArrayToUInt16Array(byte[] ByteArray)
+        {
+            ushort[] words = new ushort[ByteArray.Length / 2];
+            for (int i = 0; i < words.Length; i++)
+                words[i] = (ushort)((ByteArray[2 * i] << 8) | ByteArray[2 * i + 1]);
+            return words;
         }
 
         public static void WriteEventLog(string methodName, Exception ex)

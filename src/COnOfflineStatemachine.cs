@@ -128,7 +128,7 @@ namespace DeviceDriver
             if (!IsAllowedStateChange(newState))
             {
                 CDeviceDriver.Fail("illegal state change in COnOfflineStatemachine "
-                    + _State + " --> " + newState);
+                    + _State + " --> " + newState, log);
             }
             // The state is updated before the handler runs, so handlers and any triggers they
             // raise see the new state.

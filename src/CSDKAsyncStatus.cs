@@ -96,7 +96,7 @@ namespace DeviceDriver
                         case enumSDKAsyncStatus.sdkAsyncFinishUninitialized:
                             {
                                 // A disconnecting device turns the uninitialized finish into a
-                                // break, so the transaction ends as breakOK instead of waiting for
+                                // break, so the transaction ends as canceled instead of waiting for
                                 // a timeout.
                                 if (m_TInfo.IsDisconnecting())//when the device is disconnecting the communication is aborted to prevent a timeout
                                 {
@@ -129,7 +129,7 @@ namespace DeviceDriver
                         case enumSDKAsyncStatus.sdkAsyncBreakRequested:
                             {
                                 // Only marks the break; the transaction is finished later when a
-                                // final status arrives, and then reports breakOK.
+                                // final status arrives, and then reports canceled.
                                 m_isBreakRequested = true;
                                 break;
                             }
@@ -146,13 +146,13 @@ namespace DeviceDriver
                 m_TInfo.receivedData = ((CSDKFFFmsReadIndexRequest)m_CommData).ReplyDataByteArray;
 
             // A break request wins over any service error: for example a break followed by
-            // FinishError still reports breakOK.
+            // FinishError still reports canceled.
             m_TInfo.Status = m_isBreakRequested
-                         ? CTransactionInfo.eTransactionResultStatus.eTRS_breakOK
+                         ? CTransactionInfo.eTransactionResultStatus.eTRS_canceled
                          : (((CSDKFFFmsServiceError)m_CommData).ErrorType !=
                             enumSDKFFFmsErrorType.sdkFFFmsNoError
                                 ? CTransactionInfo.eTransactionResultStatus.eTRS_error
-                                : CTransactionInfo.eTransactionResultStatus.eTRS_success);
+                                : CTransactionInfo.eTransactionResultStatus.eTRS_normal);
 
             // Also sets the response code: 0 for no error, otherwise the service error code.
             m_ErrorInformation = CreateErrorInformation((CSDKFFFmsServiceError)m_CommData, out m_ResponseCode);

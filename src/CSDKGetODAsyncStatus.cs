@@ -136,7 +136,7 @@ namespace DeviceDriver
                     {
                         m_isBreakRequested = true;
                         // A cancel finishes like a normal completion, with the break flag choosing
-                        // eTRS_abortSend.
+                        // eTRS_canceled.
                         goto case enumSDKAsyncStatus.enumSDKAsyncStatus_Finished;
                     }
                     case enumSDKAsyncStatus.enumSDKAsyncStatus_Finished:
@@ -158,9 +158,9 @@ namespace DeviceDriver
                         lock (m_TInfo)
                         {
                             // Precedence: a requested break wins, then any FMS error type gives
-                            // eTRS_transactionFailed, else eTRS_ok. The casts require the request
+                            // eTRS_error, else eTRS_normal. The casts require the request
                             // to derive from CSDKFFFmsServiceError.
-                            m_TInfo.status = m_isBreakRequested ? CGetODTransactionInfo.eTransactionResultStatus.eTRS_abortSend : ((((CSDKFFFmsServiceError)m_CommData).ErrorType != enumSDKFFFmsErrorType.enumSDKFFFmsErrorType_OK) ? CGetODTransactionInfo.eTransactionResultStatus.eTRS_transactionFailed : CGetODTransactionInfo.eTransactionResultStatus.eTRS_ok);
+                            m_TInfo.status = m_isBreakRequested ? CGetODTransactionInfo.eTransactionResultStatus.eTRS_canceled : ((((CSDKFFFmsServiceError)m_CommData).ErrorType != enumSDKFFFmsErrorType.enumSDKFFFmsErrorType_OK) ? CGetODTransactionInfo.eTransactionResultStatus.eTRS_error : CGetODTransactionInfo.eTransactionResultStatus.eTRS_normal);
                             m_ErrorInformation = CreateErrorInformation((CSDKFFFmsServiceError) m_CommData);
                             m_TInfo.ErrorMsg = m_ErrorInformation;
                             m_TInfo.readTimeStamp = DateTime.Now;

@@ -154,8 +154,8 @@ namespace DeviceDriver.AttributeComputation
 
         for (UInt16 k = 0; k < actionsList.GetItemCount(); k++)
         {
-          // Only write-locked items are executed, in list order.
-          if ((actionsList.GetItem_Flags(k, null, OnOffIdx) & tParamFlags.ParamWriteLock) > 0)
+          // Only enabled items are executed, in list order.
+          if ((actionsList.GetItem_Flags(k, null, OnOffIdx) & tListItemFlags.Enabled) > 0)
           {
             myQueue.Enqueue(actionsList.GetItemAttribute_TLOId(k));
           }
@@ -168,7 +168,7 @@ namespace DeviceDriver.AttributeComputation
           Int16 tloID = (Int16)myQueue.Dequeue();
           lock (_syncObject)
           {
-            _methodValidityAttrId = CAttributeIdTable.GetTLOAttributeId(tloID, (Int16)eDependentAttribute.ValidityAttr);
+            _methodValidityAttrId = CAttributeIdTable.GetTLOAttributeId(tloID, eTLOAttributeIdxInternal.attr_Method_validity);
           }
           _attributeComputation.StartObserve(_methodValidityAttrId, OnOffIdx,ValidityUpdate);
 
@@ -190,7 +190,7 @@ namespace DeviceDriver.AttributeComputation
           _attributeComputation.StopObserve(_methodValidityAttrId, OnOffIdx,ValidityUpdate);
           if (!invalid)
           {
-            eAttributeIdx MethodBodyAttr = CAttributeIdTable.GetTLOAttributeId(tloID, (Int16)eDependentAttribute.BodyAttr);
+            eAttributeIdx MethodBodyAttr = CAttributeIdTable.GetTLOAttributeId(tloID, eTLOAttributeIdxInternal.attr_Method_definition);
 
             _attributeComputation.TriggerMethodExecute(MethodBodyAttr, OnOffIdx, _allowMethodGUI, allowLockGUI, methodBodyUpdate);
             

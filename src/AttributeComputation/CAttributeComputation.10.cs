@@ -1,11 +1,8 @@
 using DeviceDriver.DeviceInteraction;
-using DeviceDriver.Lists;
-using DeviceDriver.Localisation;
 using DeviceDriver.AttributeComputation;
 using DeviceDriver.Types;
 
 using Types;
-using Framework.Types.Data.Structure.Tree;
 
 namespace DeviceDriver.AttributeComputation
 {

@@ -4,7 +4,6 @@ namespace DeviceDriver.AttributeComputation
 {
   using System;
   using DeviceDriver.DeviceInteraction;
-  using DeviceDriver.Service;
   using DeviceDriver.Types;
   using global::Types;
 
@@ -13,11 +12,6 @@ namespace DeviceDriver.AttributeComputation
   /// </summary>
   public partial class CAttributeComputation : IAttributeComputationDirect_ForDDMethods
   {
-    /// <summary>
-    /// Source of every parameter value read below. Each read passes the same online/offline index
-    /// as the attribute being computed, so online and offline handling are derived separately.
-    /// </summary>
-    private CProducerConsumer m_DeviceInteraction;
 
     /// <summary>
     /// Sets the cil_handling attribute of this parameter, for the data set selected by idx, to

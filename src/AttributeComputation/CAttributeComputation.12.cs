@@ -5,7 +5,6 @@ using DeviceDriver;
 using DeviceDriver.Types;
 using DeviceDriver.DeviceInteraction;
 using Types;
-using DeviceDriver.DeviceSpecifics;
 
 
 namespace DeviceDriver.AttributeComputation

@@ -1,21 +1,10 @@
 using System;
 
 using Types;
-using DDEnumerations;
 using DeviceDriver;
 using DeviceDriver.AttributeComputation;
-using DeviceDriver.AttributeUserinput;
-using DeviceDriver.AttributeVerification;
-using DeviceDriver.CommonDDMethods;
 using DeviceDriver.DeviceInteraction;
-using DeviceDriver.DeviceManagement;
-using DeviceDriver.InterfaceLayers;
-using DeviceDriver.LowLevelInformation;
-using DeviceDriver.RessourceMapping;
-using DeviceDriver.Tables;
 using DeviceDriver.Types;
-using DriverConfiguration;
-using Landezo_Dradalio_AI;
 
 namespace DeviceDriver.AttributeComputation
 {

@@ -1,14 +1,7 @@
 using Types;
-using ControlWave.Core;
-using ControlWave.Types;
-using ControlWave.HostedApp;
-using ControlWave.DeviceInfo;
-using ControlWave.DataSetInfo;
-using ControlWave.Methods;
 
 
 using DeviceDriver.Types;
-using DeviceDriver.ErrorHandler;
 using DeviceDriver.DeviceInteraction;
 namespace DeviceDriver.AttributeComputation
 {

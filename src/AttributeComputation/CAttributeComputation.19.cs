@@ -1,11 +1,6 @@
 using DeviceDriver.Types;
-using DeviceDriver.Interfaces;
-using eFF_Defines;
-using CModifyAlarmMessages;
 using DeviceDriver.DeviceInteraction;
-using CE_ClientWrapper;
 using Types;
-using DeviceDriver.DebugLog;
 
 namespace DeviceDriver.AttributeComputation
 {

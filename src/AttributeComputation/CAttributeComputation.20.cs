@@ -1,13 +1,6 @@
-using DDAccess;
 using Types;
 using DeviceDriver.Types;
-using DeviceDriver.RemoteObjectGate;
-using DeviceDriver.Host;
-using DeviceDriver.TimerValues;
 using DeviceDriver.DeviceInteraction;
-using DeviceDriver.DDACollections;
-using DeviceDriver.Log;
-using DeviceDriver.attr_transfer;
 
 namespace DeviceDriver.AttributeComputation
 {

@@ -2,7 +2,6 @@ using DebuggerLayer;
 using Types;
 
 using DeviceDriver.DeviceInteraction;
-using DeviceDriver.ParamFramework;
 using DeviceDriver.Types;
 
 namespace DeviceDriver.AttributeComputation
@@ -13,13 +12,8 @@ namespace DeviceDriver.AttributeComputation
     /// given online/offline index, write the result into the attribute value object, clear busy,
     /// then notify observers.
     /// </summary>
-    public class CAttributeComputation : IAttributeComputationDirect_ForDDMethods
+    public partial class CAttributeComputation : IAttributeComputationDirect_ForDDMethods
     {
-        /// <summary>
-        /// Source of every device parameter read here. Each computation reads through it with the
-        /// caller's online/offline index.
-        /// </summary>
-        private CProducerConsumer m_DeviceInteraction;
 
         /// <summary>
         /// Handling rule for this output block setting. The rule is the same in every handling

@@ -1,10 +1,6 @@
 using Types;
-using CWException;
 
-using DeviceDriver.AttributeComputation.Misc;
 using DeviceDriver.DeviceInteraction;
-using DeviceDriver.Errors;
-using DeviceDriver.PersistAccess;
 using DeviceDriver.Types;
 
 using DeviceDriverAccess;

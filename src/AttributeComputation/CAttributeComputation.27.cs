@@ -1,14 +1,6 @@
 using System;
-using CSharpUtil;
 using Types;
-using DeviceDriver.Services;
-using DeviceDriver.Rm2Cs.Rm2Cs_Test;
-using DeviceDriver.ProtocolDriver;
-using DeviceDriver.ProtocolDriver.MAC;
-using DeviceDriver.Exceptions;
-using DeviceDriver.UpdateRequestServer;
 using DeviceDriver.DeviceInteraction;
-using DeviceDriver.Alerts;
 
 namespace DeviceDriver.AttributeComputation
 {

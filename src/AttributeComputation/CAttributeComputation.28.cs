@@ -1,6 +1,5 @@
 using System;
 
-using FF;
 using DeviceDriver.Types;
 
 namespace DeviceDriver.AttributeComputation

@@ -5,12 +5,9 @@ namespace DeviceDriver.AttributeComputation
 	using DeviceDriver.AttributeComputation;
 	using DeviceDriver.Types;
 	using log4net;
-	using log4net.Appender;
-	using log4net.Layout;
 	
 	public partial class CAttributeComputation: DeviceDriver.AttributeComputation.IAttributeComputationDirect_ForDDMethods
 	{
-		private static readonly ILog log;
 		
 		/// <summary>
 		/// Refresh relation. This attribute remembers the last value seen for a controlling device

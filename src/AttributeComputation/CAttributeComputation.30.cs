@@ -5,7 +5,6 @@ namespace DeviceDriver.AttributeComputation
 {
     public partial class CAttributeComputation : IAttributeComputationDirect_ForDDMethods
     {
-        internal static readonly DeviceDriver.Types.tAttribute_const[] Attribute_const;
         
         
         /// <summary>
@@ -119,7 +118,7 @@ namespace DeviceDriver.AttributeComputation
                     // Offline, a value in the old unit cannot be kept as if it were in the new
                     // unit, so it is destroyed. In BuildWithDisplayValues mode the displayed value
                     // is kept unchanged instead.
-                    if(me.m_DeviceInteraction.RefreshMode != DeviceInteraction.eOfflineRefreshedMode.BuildWithDisplayValues)
+                    if(me.m_DeviceInteraction.RefreshMode != DeviceDriver.Types.eRefreshMode.eRefreshVerbose)
                         me.m_DeviceInteraction.Destroy(DeviceDriver.Types.eParamIdx.idxParam_MidTB_0_PARAM13_MEASVARVOLFLOW, idx);
                 }
             }
@@ -230,7 +229,7 @@ namespace DeviceDriver.AttributeComputation
                 {
                     // All three density values are destroyed offline unless display values are
                     // kept, so none of them is left standing in the old unit.
-                    if(me.m_DeviceInteraction.RefreshMode != DeviceInteraction.eOfflineRefreshedMode.BuildWithDisplayValues)
+                    if(me.m_DeviceInteraction.RefreshMode != DeviceDriver.Types.eRefreshMode.eRefreshVerbose)
                     {
                         me.m_DeviceInteraction.Destroy(DeviceDriver.Types.eParamIdx.idxParam_MidTB_0_PARAM17_MEASVARDENSITY_MID, idx);
                         me.m_DeviceInteraction.Destroy(DeviceDriver.Types.eParamIdx.idxParam_MidTB_0_PARAM19_DENSITYPARADENSITYINPUT, idx);
@@ -331,7 +330,7 @@ namespace DeviceDriver.AttributeComputation
                 else
                 {
                     // Offline, the value is discarded unless display values are kept.
-                    if(me.m_DeviceInteraction.RefreshMode != DeviceInteraction.eOfflineRefreshedMode.BuildWithDisplayValues)
+                    if(me.m_DeviceInteraction.RefreshMode != DeviceDriver.Types.eRefreshMode.eRefreshVerbose)
                         me.m_DeviceInteraction.Destroy(DeviceDriver.Types.eParamIdx.idxParam_MidTB_0_PARAM21_MEASVARCONDUCTIVITY, idx);
                 }
             }
@@ -429,7 +428,7 @@ namespace DeviceDriver.AttributeComputation
                 else
                 {
                     // Offline, the value is discarded unless display values are kept.
-                    if(me.m_DeviceInteraction.RefreshMode != DeviceInteraction.eOfflineRefreshedMode.BuildWithDisplayValues)
+                    if(me.m_DeviceInteraction.RefreshMode != DeviceDriver.Types.eRefreshMode.eRefreshVerbose)
                         me.m_DeviceInteraction.Destroy(DeviceDriver.Types.eParamIdx.idxParam_MidTB_0_PARAM32_PROCPARALOWFLOWCUTONVAL, idx);
                 }
             }
@@ -527,7 +526,7 @@ namespace DeviceDriver.AttributeComputation
                 else
                 {
                     // Offline, the value is discarded unless display values are kept.
-                    if(me.m_DeviceInteraction.RefreshMode != DeviceInteraction.eOfflineRefreshedMode.BuildWithDisplayValues)
+                    if(me.m_DeviceInteraction.RefreshMode != DeviceDriver.Types.eRefreshMode.eRefreshVerbose)
                         me.m_DeviceInteraction.Destroy(DeviceDriver.Types.eParamIdx.idxParam_MidTB_0_PARAM64_SUPERVISIONSIMVAL, idx);
                 }
             }
@@ -629,7 +628,7 @@ namespace DeviceDriver.AttributeComputation
                 {
                     // Both values are destroyed offline unless display values are kept, so neither
                     // is left in the old unit.
-                    if(me.m_DeviceInteraction.RefreshMode != DeviceInteraction.eOfflineRefreshedMode.BuildWithDisplayValues)
+                    if(me.m_DeviceInteraction.RefreshMode != DeviceDriver.Types.eRefreshMode.eRefreshVerbose)
                     {
                         me.m_DeviceInteraction.Destroy(DeviceDriver.Types.eParamIdx.idxParam_SConTB_0_PARAM14_MEASVARTARGMASSFLOW, idx);
                         me.m_DeviceInteraction.Destroy(DeviceDriver.Types.eParamIdx.idxParam_SConTB_0_PARAM16_MEASVARCARRMASSFLOW, idx);
@@ -733,7 +732,7 @@ namespace DeviceDriver.AttributeComputation
                 else
                 {
                     // Both values are destroyed offline unless display values are kept.
-                    if(me.m_DeviceInteraction.RefreshMode != DeviceInteraction.eOfflineRefreshedMode.BuildWithDisplayValues)
+                    if(me.m_DeviceInteraction.RefreshMode != DeviceDriver.Types.eRefreshMode.eRefreshVerbose)
                     {
                         me.m_DeviceInteraction.Destroy(DeviceDriver.Types.eParamIdx.idxParam_SConTB_0_PARAM18_MEASVARTARGVOLFLOW, idx);
                         me.m_DeviceInteraction.Destroy(DeviceDriver.Types.eParamIdx.idxParam_SConTB_0_PARAM20_MEASVARCARRVOLFLOW, idx);

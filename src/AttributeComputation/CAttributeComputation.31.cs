@@ -6,7 +6,6 @@ namespace DeviceDriver.AttributeComputation
 {
     public partial class CAttributeComputation : IAttributeComputationDirect_ForDDMethods
     {
-            internal readonly static DeviceDriver.Types.tAttribute_const[] Attribute_const;
 
 			/// <summary>
 			/// Reacts to a change of the density unit. The old unit is taken from this attribute

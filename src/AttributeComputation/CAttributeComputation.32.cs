@@ -1,12 +1,8 @@
 using System;
 using System.Diagnostics;
 
-using Constants;
 using Types;
-using DDOM = DeviceDriver.DrivingInterface.DirectOnlineInterface;
 
-using DeviceTypes;
-using StateObjects;
 
 namespace DeviceDriver.AttributeComputation
 {
@@ -16,11 +12,6 @@ namespace DeviceDriver.AttributeComputation
   public partial class CAttributeComputation : IAttributeComputationDirect_ForDDMethods
   {
 
-    /// <summary>
-    /// Per-attribute table indexed by the integer value of eAttributeIdx. A non-null StartCompute
-    /// entry marks an attribute whose value must be computed before it is read.
-    /// </summary>
-    internal static readonly tAttribute_const[] Attribute_const;
 	
   #region Attribute functions
 
@@ -281,7 +272,7 @@ namespace DeviceDriver.AttributeComputation
 					//-----------------------------
 					//destroy block
 					//-----------------------------
-				if(me.m_DeviceInteraction.RefreshMode != RefreshStateObj.tposOnlineRefreshState.rfrNONE)
+				if(me.m_DeviceInteraction.RefreshMode != eRefreshMode.eRefreshVerbose)
 				{
 					//because invalid values for you, I would suggest we destroy
 				me.m_DeviceInteraction.Destroy(Types.eParamIdx.idxParam___analog_input_block_0_PARAM9_SIMULATE4_TRANSDUCER_VALUE, idx);
@@ -579,7 +570,7 @@ namespace DeviceDriver.AttributeComputation
 					//-----------------------------
 					//destroy block
 					//-----------------------------
-				if(me.m_DeviceInteraction.RefreshMode != RefreshStateObj.tposOnlineRefreshState.rfrNONE)
+				if(me.m_DeviceInteraction.RefreshMode != eRefreshMode.eRefreshVerbose)
 				{
 					//because invalid values for you, I would suggest we destroy
 				me.m_DeviceInteraction.Destroy(Types.eParamIdx.idxParam___analog_input_block_0_PARAM8_OUT2_VALUE, idx);
@@ -781,7 +772,7 @@ namespace DeviceDriver.AttributeComputation
 					//-----------------------------
 					//destroy block
 					//-----------------------------
-				if(me.m_DeviceInteraction.RefreshMode != RefreshStateObj.tposOnlineRefreshState.rfrNONE)
+				if(me.m_DeviceInteraction.RefreshMode != eRefreshMode.eRefreshVerbose)
 				{
 					//because invalid values for you, I would suggest we destroy
 				me.m_DeviceInteraction.Destroy(Types.eParamIdx.idxParam___analog_input_block_1_PARAM9_SIMULATE4_TRANSDUCER_VALUE, idx);

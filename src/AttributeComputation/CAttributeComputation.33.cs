@@ -4,18 +4,12 @@ namespace DeviceDriver.AttributeComputation
     using System.Windows.Forms;
     using DeviceDriverAccess;
     using DeviceDriver;
-    using DeviceDriver.DynamicMenuItemAccess;
-    using DeviceDriver.Interprocess;
-    using DeviceDriver.Logger;
-    using DeviceDriver.Logger.ErrorLogging;
-    using DeviceDriver.Logger.TraceLogging;
     using DeviceDriver.Types;
     using Types;
 
     public partial class CAttributeComputation : IAttributeComputationDirect_ForDDMethods
     {    
         #region Private Classmembers
-        internal static readonly DeviceDriver.Types.tAttribute_const[] Attribute_const = (new DT_452B48_1042_0401_ISR_DevDesc_Shared.CAttributeConst_ISR_Impl()).Attribute_const_filled_in();
         #endregion        
         
         #region Internal Attribute Computation Functions
@@ -90,7 +84,7 @@ namespace DeviceDriver.AttributeComputation
             {
                 // Online values come from the device, so cached copies are discarded and reread in
                 // the new unit. In cache refresh mode the cached values are kept.
-                if(me.m_DeviceInteraction.RefreshMode != global::DeviceDriver.Types.eRefreshMode.eCache)
+                if(me.m_DeviceInteraction.RefreshMode != global::DeviceDriver.Types.eRefreshMode.eRefreshVerbose)
                 {
                     me.m_DeviceInteraction.Destroy(  global::DeviceDriver.Types.eParamIdx.idxParam___analog_input_block_1_PARAM8_OUT2_VALUE, idx);
                     me.m_DeviceInteraction.Destroy(  global::DeviceDriver.Types.eParamIdx.idxParam___analog_input_block_1_PARAM11_OUT_SCALE1_EU_100, idx);
@@ -124,7 +118,7 @@ namespace DeviceDriver.AttributeComputation
             // catalog list below; if it has no entry, newUnit stays 0.
             UInt32 emb_index = ((global::DeviceDriver.Types.CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue(global::DeviceDriver.Types.eParamIdx.idxParam___analog_input_block_1_PARAM11_OUT_SCALE3_UNITS_INDEX, idx)).value;
             global::DeviceDriver.Types.eAttributeIdx relation_attr = 
-                    global::DeviceDriver.AttributeIdTable.CAttributeIdTable.GetTLOAttributeId((UInt16)global::DeviceDriver.Types.eResourceIDOfProgram.RES__DEVICE_REV_CONST_DD_REV_CONST_UNIT_RELATION_BLOCK_1_PARAM1_UNIT_CATALOG__ParamValueAttrList, global::Types.eOnOfflineIdx.ONLINE);
+                    global::DeviceDriver.AttributeIdTable.CAttributeIdTable.GetTLOAttributeId(1113, 8);
             // The catalog list is recomputed first, when it has a compute routine, so the lookup
             // below runs against current entries rather than a stale list.
             if (Attribute_const[(int)relation_attr].StartCompute != null)
@@ -194,7 +188,7 @@ namespace DeviceDriver.AttributeComputation
             {
                 // Online, non-cache mode: cached transducer-dependent values are dropped so they
                 // are reread from the device.
-                if(me.m_DeviceInteraction.RefreshMode != global::DeviceDriver.Types.eRefreshMode.eCache)
+                if(me.m_DeviceInteraction.RefreshMode != global::DeviceDriver.Types.eRefreshMode.eRefreshVerbose)
                 {
                     me.m_DeviceInteraction.Destroy(  global::DeviceDriver.Types.eParamIdx.idxParam___analog_input_block_2_PARAM9_SIMULATE4_TRANSDUCER_VALUE, idx);
                     me.m_DeviceInteraction.Destroy(  global::DeviceDriver.Types.eParamIdx.idxParam___analog_input_block_2_PARAM9_SIMULATE2_SIMULATE_VALUE, idx);
@@ -217,7 +211,7 @@ namespace DeviceDriver.AttributeComputation
             // output unit.
             UInt32 emb_index = ((global::DeviceDriver.Types.CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue(global::DeviceDriver.Types.eParamIdx.idxParam___analog_input_block_2_PARAM10_XD_SCALE3_UNITS_INDEX, idx)).value;
             global::DeviceDriver.Types.eAttributeIdx relation_attr = 
-                    global::DeviceDriver.AttributeIdTable.CAttributeIdTable.GetTLOAttributeId((UInt16)global::DeviceDriver.Types.eResourceIDOfProgram.RES__DEVICE_REV_CONST_DD_REV_CONST_UNIT_RELATION_BLOCK_2_PARAM1_UNIT_CATALOG__ParamValueAttrList, global::Types.eOnOfflineIdx.ONLINE);
+                    global::DeviceDriver.AttributeIdTable.CAttributeIdTable.GetTLOAttributeId(1202, 8);
             if (Attribute_const[(int)relation_attr].StartCompute != null)
                 Attribute_const[(int)relation_attr].StartCompute(me, relation_attr, idx);
             DeviceDriver.Types.CAttrValueEnumList valueEnumListTemp = (DeviceDriver.Types.CAttrValueEnumList)me.AttributeGetValue(relation_attr, idx);
@@ -302,7 +296,7 @@ namespace DeviceDriver.AttributeComputation
             {
                 // Online, non-cache mode: cached output-dependent values are discarded so they are
                 // reread from the device in the new unit.
-                if(me.m_DeviceInteraction.RefreshMode != global::DeviceDriver.Types.eRefreshMode.eCache)
+                if(me.m_DeviceInteraction.RefreshMode != global::DeviceDriver.Types.eRefreshMode.eRefreshVerbose)
                 {
                     me.m_DeviceInteraction.Destroy(  global::DeviceDriver.Types.eParamIdx.idxParam___analog_input_block_2_PARAM8_OUT2_VALUE, idx);
                     me.m_DeviceInteraction.Destroy(  global::DeviceDriver.Types.eParamIdx.idxParam___analog_input_block_2_PARAM11_OUT_SCALE1_EU_100, idx);

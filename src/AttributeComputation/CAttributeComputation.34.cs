@@ -1,33 +1,15 @@
 using System;
 using Types;
-using DDSupport;
-using ExceptionHandling;
-using APT_Types;
-using StandardDeviceParameters;
-using DD_StandardDeviceParameters;
-using DeviceDriver.ObjectDictionary;
-using DeviceDriver.StandardDeviceParameters;
-using DeviceDriver.Exceptions;
 using DeviceDriver.Types;
-using DeviceDriver.ParameterTable;
 using DeviceDriver.AttributeIdTable;
 using DeviceDriver.AttributeComputation;
 using DeviceDriver.DeviceInteraction;
-using DeviceDriver.ValueConvert;
-using DeviceDriver.Properties;
-using DeviceDriver.BackPackAndInterface;
-using DeviceDriver.ApplicationProcess;
 
 
 namespace DeviceDriver.AttributeComputation
 {
 	public partial class CAttributeComputation : IAttributeComputationDirect_ForDDMethods
 	{	
-		/// <summary>
-		/// Per-attribute table indexed by (int)eAttributeIdx; a null StartCompute entry means the
-		/// attribute needs no computation before its value is read.
-		/// </summary>
-		internal static readonly tAttribute_const[] Attribute_const;
 
 		/// <summary>
 		/// Resolves the unit selected for block 2's output scale and stores it in attr. newUnit

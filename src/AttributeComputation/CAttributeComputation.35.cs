@@ -1,11 +1,8 @@
 using System;
 using DeviceDriver.AttributeIdTable;
 using DeviceDriver.Types;
-using MDll_DeviceCommDll_Wrapper;
 using DeviceDriver.DeviceInteraction;
-using DeviceDriver.DeviceMethod;
 using Types;
-using CCommunicationManager;
 
 namespace DeviceDriver.AttributeComputation
 {
@@ -16,11 +13,6 @@ namespace DeviceDriver.AttributeComputation
     {
         #region "ATTRIBUTECOMPUTATION"
         
-        /// <summary>
-        /// Table of per-attribute constants, indexed by casting an eAttributeIdx to int; an entry's
-        /// StartCompute may be null, so check it before calling.
-        /// </summary>
-        internal static readonly DeviceDriver.Types.tAttribute_const[] Attribute_const;
         
         #endregion "ATTRIBUTECOMPUTATION"
         
@@ -111,7 +103,7 @@ namespace DeviceDriver.AttributeComputation
                         // Skipped in InitParams refresh mode. Otherwise the affected parameters
                         // are destroyed so the next access reads them again from the device in the
                         // new unit, rather than converting them here.
-                        if (me.m_DeviceInteraction.RefreshMode != DeviceInteractionMode.InitParams)
+                        if (me.m_DeviceInteraction.RefreshMode != eRefreshMode.eRefreshVerbose)
                         {
                             //Invalidate affected device Params
                             me.m_DeviceInteraction.Destroy(eParamIdx.idxParam___analog_input_block_4_PARAM8_OUT2_VALUE, idx);
@@ -283,7 +275,7 @@ namespace DeviceDriver.AttributeComputation
                         #region "ONLINE RELATION"
                         // Outside InitParams, the affected values are invalidated so they are read
                         // again from the device.
-                        if (me.m_DeviceInteraction.RefreshMode != DeviceInteractionMode.InitParams)
+                        if (me.m_DeviceInteraction.RefreshMode != eRefreshMode.eRefreshVerbose)
                         {
                             //Invalidate affected device Params
                             me.m_DeviceInteraction.Destroy(eParamIdx.idxParam___analog_output_block_0_PARAM7_PV2_VALUE, idx);
@@ -432,7 +424,7 @@ namespace DeviceDriver.AttributeComputation
                     default:
                         #region "ONLINE RELATION"
                         // Invalidation is skipped in InitParams refresh mode.
-                        if (me.m_DeviceInteraction.RefreshMode != DeviceInteractionMode.InitParams)
+                        if (me.m_DeviceInteraction.RefreshMode != eRefreshMode.eRefreshVerbose)
                         {
                             //Invalidate affected device Params
                             me.m_DeviceInteraction.Destroy(eParamIdx.idxParam___analog_output_block_0_PARAM9_OUT2_VALUE, idx);

@@ -1,14 +1,8 @@
 using Types;
 using DeviceDriver.DeviceInteraction;
 using DeviceDriver.Types;
-using DeviceDriver.Tools;
-using DeviceDriver.ValueConverter;
-using Types.DelegationDelegater;
-using DeviceDriver.AttributeCorrections;
 using DeviceDriverAccess;
 using DeviceDriver.AttributeIdTable;
-using FFMITProtocolWrapper;
-using Utility;
 
 //##############################################################################
 //#                                                                            #
@@ -24,7 +18,6 @@ namespace DeviceDriver.AttributeComputation {
     //#                                                                        #
     //##########################################################################
 
-    internal static readonly tAttribute_const[] Attribute_const;
 
 
     /// <summary>

@@ -1,8 +1,6 @@
 using System;
 
 using DeviceDriver.Types;
-using DeviceDriver.AttributeHandling;
-using DeviceDriver.SymbolNames;
 using Types;
 //--------------------------------------------------------------------------------
 namespace DeviceDriver.AttributeComputation

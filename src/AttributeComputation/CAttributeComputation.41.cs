@@ -15,8 +15,6 @@ namespace DeviceDriver.AttributeComputation
 
 	public partial class CAttributeComputation : IAttributeComputationDirect_ForDDMethods
 	{
-		private static readonly ILog log ;
-		private static readonly bool isDebugEnabled ;
 		
 		/// <summary>
 		/// Rebuilds the valid-item flags of this enumerated attribute from the PERMITTED bit mask:
@@ -470,7 +468,6 @@ namespace DeviceDriver.AttributeComputation
 
 		static readonly private eParamIdx[] RequiredForCompute ;
 
-		static readonly internal tAttribute_const[] Attribute_const ;
 
 		
 		static readonly private eAttributeIdx[] DependendAttributes ;

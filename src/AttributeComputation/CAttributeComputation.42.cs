@@ -54,8 +54,6 @@ namespace DeviceDriver.AttributeComputation
         /// <summary>number of attribute observer</summary>
         protected UInt32 _uiObserverCounter = 0;
 
-        /// <summary>parameters required for computation.</summary>
-        private static readonly Types.eParamIdx[] RequiredForCompute;
 
         /// <summary>flag for an active download.</summary>
         internal bool DownloadActive = false;
@@ -129,7 +127,7 @@ namespace DeviceDriver.AttributeComputation
             m_SDKModule = pSDKModule;
             // The helper objects are built after the references are stored because they are given
             // this instance and may use those references.
-            m_ActionsComputation = new CActionsComputation(this, true);
+            m_ActionsComputation = new CActionsComputation((CProducerConsumer)this, true);
             m_GetODComputation = new CGetODComputation(this);
 
             #region Attribute done by computation

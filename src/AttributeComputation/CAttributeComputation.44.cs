@@ -1,10 +1,7 @@
 using log4net;
 using Types;
 
-using DDAccess;
-using DDAccessDispatcher;
 using DebuggerLayer;
-using CWBaseDef = CWBaseDefinitions;
 
 using DeviceDriver;
 using DeviceDriver.Types;

@@ -1,11 +1,6 @@
 using Types;
-using DeviceDriver.Masks;
 using DeviceDriver.Types;
-using DeviceDriver.RowUpdate;
-using DeviceDriver.Memory;
-using DeviceDriver.ApplicationHost;
 using DeviceDriver.AttributeComputation;
-using DeviceDriver.ValueDescription;
 using DeviceDriver.DeviceInteraction;
 
 

@@ -1,25 +1,10 @@
 using System.Runtime.CompilerServices;
 using SDKFFPROTOCOLLib;
 using DeviceDriverAccess;
-using HART;
-using CW;
 
-using CWBase;
-using CWPropertyObject;
 
-using DeviceDriver.Constants;
 using DeviceDriver.Types;
-using DeviceDriver.AttributeDecoration;
-using DeviceDriver.DebugSupport;
-using DeviceDriver.AttributeObserver;
-using DeviceDriver.AttributeComputationMethods;
-using DeviceDriver.FunctionalModules;
 using DeviceDriver.DeviceInteraction;
-using DeviceDriver.ServicesLoaders;
-using DeviceDriver.DDMethodsImplementation;
-using DeviceDriver.DDMethodsInterface;
-using DeviceDriver.UIInterface;
-using DeviceDriver.UIWindows;
 
 namespace DeviceDriver.AttributeComputation
 {

@@ -1,15 +1,8 @@
 using System.Runtime.CompilerServices;
 using DeviceDriver;
 using DeviceDriver.DeviceInteraction;
-using DeviceDriver.Diagnosis;
-using DeviceDriver.Dialogs;
-using DeviceDriver.DownloadData;
-using DeviceDriver.HMI;
-using DeviceDriver.Settings;
 using DeviceDriver.Types;
-using DeviceDriver.Variables;
 using DeviceDriverAccess;
-using FF;
 using Types;
 namespace DeviceDriver.AttributeComputation {
     public partial class CAttributeComputation : IAttributeComputationDirect_ForDDMethods

@@ -4,7 +4,7 @@ using global::Types;
 
 namespace DeviceDriver.AttributeComputation
 {
-    public partial class CAttributeComputation : DeviceDriverAccess.Interfaces.IAttributeComputationDirect_ForDDMethods
+    public partial class CAttributeComputation : IAttributeComputationDirect_ForDDMethods
     {
         /// <summary>
         /// Sets this parameter's handling attribute to PERMIT_NONE or FOR_USER for the dataset

@@ -1,6 +1,5 @@
 using Types;
 using DeviceDriver.DeviceInteraction;
-using DeviceDriver.AttributeAccess;
 using DeviceDriver.Types;
 
 namespace DeviceDriver.AttributeComputation

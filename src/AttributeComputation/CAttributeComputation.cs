@@ -1,20 +1,13 @@
 using System;
 using Types;
 using DebuggerLayer;
-using CWBaseDefinitions;
 using SDKTYPELIBLib;
 using SDKFFPROTOCOLLib;
 using DeviceDriver.Types;
-using DeviceDriver.Data;
-using DeviceDriver.DataAccess;
 using log4net;
 
-using timer = DeviceDriver.DataAccess.CTimer;
 using AttributeComputation = DeviceDriver.AttributeComputation.CAttributeComputation;
-using CAttributeComputation_ForActions = DeviceDriver.AttributeComputation.CAttributeComputation_ForActions;
 using DeviceDriver.DeviceInteraction;
-using GuiAccess = DeviceDriver.Connect.CGuiAccess;
-using CWBaseLib;
 
 namespace DeviceDriver.AttributeComputation
 {
@@ -63,10 +56,7 @@ namespace DeviceDriver.AttributeComputation
         private CActionsComputation m_ActionsComputation;
         private tAttribute_var[] Attribute;
 
-        private static readonly ILog log;
-        private static readonly bool isDebugEnabled;
         private static readonly tUnitRelationCondCompute[] UnitRelationCondFct;
-        internal static readonly tAttribute_const[] Attribute_const;
         #endregion //Fields
 
         #region Property ComputationQueueLength
@@ -323,12 +313,12 @@ namespace DeviceDriver.AttributeComputation
         internal tUnitRelationCondCompute AttributeUnitRelCondFct(eAttributeIdx attr)
         {
             tUnitRelationCondCompute unitRelCondFct = null;
-            // Both bounds are exclusive, so attributes at or below the analog input OUT value
-            // attribute, and the count marker itself, give null. The table starts right after that
+            // Both bounds are exclusive, so attributes at or below the last refresh relation, and
+            // the end of the unit relations itself, give null. The table starts right after that
             // attribute: base + 1 maps to index 0, base + 5 to index 4.
-            if (attr > eAttributeIdx.idxAttrValue___tb3068_analoginput2_0_OUT__ValueAttr
-                && attr < eAttributeIdx._count_idxAttrValue_UNITRELMIN_UNITRELCOND)
-                unitRelCondFct = UnitRelationCondFct[(int)attr - (int)eAttributeIdx.idxAttrValue___tb3068_analoginput2_0_OUT__ValueAttr - 1];
+            if (attr > eAttributeIdx.AttributeOffset_Lastcil_refresh_relation_attr
+                && attr < eAttributeIdx.eATV_ElementUnitRelationEnd)
+                unitRelCondFct = UnitRelationCondFct[(int)attr - (int)eAttributeIdx.AttributeOffset_Lastcil_refresh_relation_attr - 1];
             return unitRelCondFct;
         }
         #endregion
@@ -355,7 +345,7 @@ namespace DeviceDriver.AttributeComputation
             if ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx)).value == (int)  0
                 || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == (int)  1
                 && (((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM5_MODE_BLK2_ACTUAL, idx)).value
-                    & (int)  eParam5ElementsActual.D_M_WLOCK_TARGET) != 0)
+                    & (int)  0x80) != 0)
                 && (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == (int)  1
                 || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == (int)  2)
                 || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == (int)  1)
@@ -364,7 +354,7 @@ namespace DeviceDriver.AttributeComputation
                 ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.READ;
             // The update flags are cleared before observers are informed. An observer that reads
             // the flags while being notified then sees this attribute as already computed.
-            me.AttributeDelFlags(attr, idx, C_ATTR_FLAGS_UPDATE_MASK);
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.eDirty);
             me.AttributeInformObservers(attr, idx);
         }
 
@@ -382,7 +372,7 @@ namespace DeviceDriver.AttributeComputation
             if ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx)).value == (int)  0
                 || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == (int)  1
                 && (((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM5_MODE_BLK2_ACTUAL, idx)).value
-                    & (int)  eParam5ElementsActual.D_M_WLOCK_TARGET) != 0)
+                    & (int)  0x80) != 0)
                 && (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == (int)  1
                 || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == (int)  2)
                 || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == (int)  1)
@@ -391,7 +381,7 @@ namespace DeviceDriver.AttributeComputation
                 ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.READ;
             // The update flags are cleared first, then observers are notified, as in the other
             // handling computations.
-            me.AttributeDelFlags(attr, idx, C_ATTR_FLAGS_UPDATE_MASK);
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.eDirty);
             me.AttributeInformObservers(attr, idx);
         }
 
@@ -408,7 +398,7 @@ namespace DeviceDriver.AttributeComputation
             if ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx)).value == (int)  0
                 || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == (int)  1
                 && (((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM5_MODE_BLK2_ACTUAL, idx)).value
-                    & (int)  eParam5ElementsActual.D_M_WLOCK_TARGET) != 0)
+                    & (int)  0x80) != 0)
                 && (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == (int)  1
                 || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == (int)  2)
                 || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == (int)  1)
@@ -417,7 +407,7 @@ namespace DeviceDriver.AttributeComputation
                 ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.READ;
             // The update flags are cleared first, then observers are notified, as in the other
             // handling computations.
-            me.AttributeDelFlags(attr, idx, C_ATTR_FLAGS_UPDATE_MASK);
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.eDirty);
             me.AttributeInformObservers(attr, idx);
         }
 
@@ -438,7 +428,7 @@ namespace DeviceDriver.AttributeComputation
                 ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.READ;
             // The update flags are cleared first, then observers are notified, as in the other
             // handling computations.
-            me.AttributeDelFlags(attr, idx, C_ATTR_FLAGS_UPDATE_MASK);
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.eDirty);
             me.AttributeInformObservers(attr, idx);
         }
 
@@ -455,7 +445,7 @@ namespace DeviceDriver.AttributeComputation
             if ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx)).value == (int)  0
                 || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == (int)  1
                 && (((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM5_MODE_BLK2_ACTUAL, idx)).value
-                    & (int)  eParam5ElementsActual.D_M_WLOCK_TARGET) != 0)
+                    & (int)  0x80) != 0)
                 && (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == (int)  1
                 || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == (int)  2)
                 || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == (int)  1)
@@ -464,7 +454,7 @@ namespace DeviceDriver.AttributeComputation
                 ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.READ;
             // The update flags are cleared first, then observers are notified, as in the other
             // handling computations.
-            me.AttributeDelFlags(attr, idx, C_ATTR_FLAGS_UPDATE_MASK);
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.eDirty);
             me.AttributeInformObservers(attr, idx);
         }
 
@@ -481,7 +471,7 @@ namespace DeviceDriver.AttributeComputation
             if ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx)).value == (int)  0
                 || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == (int)  1
                 && (((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM5_MODE_BLK2_ACTUAL, idx)).value
-                    & (int)  eParam5ElementsActual.D_M_WLOCK_TARGET) != 0)
+                    & (int)  0x80) != 0)
                 && (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == (int)  1
                 || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == (int)  2)
                 || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == (int)  1)
@@ -490,7 +480,7 @@ namespace DeviceDriver.AttributeComputation
                 ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.READ;
             // The update flags are cleared first, then observers are notified, as in the other
             // handling computations.
-            me.AttributeDelFlags(attr, idx, C_ATTR_FLAGS_UPDATE_MASK);
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.eDirty);
             me.AttributeInformObservers(attr, idx);
         }
 
@@ -507,7 +497,7 @@ namespace DeviceDriver.AttributeComputation
             if ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx)).value == (int)  0
                 || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == (int)  1
                 && (((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM5_MODE_BLK2_ACTUAL, idx)).value
-                    & (int)  eParam5ElementsActual.D_M_WLOCK_TARGET) != 0)
+                    & (int)  0x80) != 0)
                 && (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == (int)  1
                 || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == (int)  2)
                 || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == (int)  1)
@@ -516,7 +506,7 @@ namespace DeviceDriver.AttributeComputation
                 ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.READ;
             // The update flags are cleared first, then observers are notified, as in the other
             // handling computations.
-            me.AttributeDelFlags(attr, idx, C_ATTR_FLAGS_UPDATE_MASK);
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.eDirty);
             me.AttributeInformObservers(attr, idx);
         }
 		#endregion //StartCompute...

@@ -1,12 +1,8 @@
 using DeviceDriver;
 using DeviceDriver.DeviceInteraction;
-using DeviceDriver.Implementation;
-using DeviceDriver.Tools;
 using DeviceDriver.Types;
 using Types;
-using RHMIParser;
 using DebuggerLayer;
-using HmiPackageLib;
 
 namespace DeviceDriver.AttributeComputation {
 public partial class CAttributeComputation : IAttributeComputationDirect_ForDDMethods {

@@ -1,4 +1,3 @@
-using DeviceDriver.CmpIds;
 using DeviceDriver.Types;
 using Types;
 using DebuggerLayer;
@@ -47,7 +46,7 @@ namespace DeviceDriver.AttributeComputation
 		    // flag is cleared and observers are told on both branches. The flag is cleared only
 		    // after the new handling value is stored, so the attribute stops being marked for
 		    // recalculation once it holds a current result.
-		    me.AttributeDelFlags(attr,idx,CAttributeFlagsConstants.AttributeFlags_REQUEST_RECALCULATE); 
+		    me.AttributeDelFlags(attr,idx,tAttributeFlags.eDirty); 
 		    // Observers are informed last, after the handling value and the flags are both
 		    // updated, so a callback reads the finished state.
 		    me.AttributeInformObservers(attr,idx); 
@@ -77,7 +76,7 @@ namespace DeviceDriver.AttributeComputation
 		    ((  CAttrValueHandling ) (me.AttributeGetValue(attr,idx)   ) ).value  =eHandling.DISPLAY_VALUE_WITH_NOT_DOWNLOADABLE;
 		else
 		    ((  CAttrValueHandling ) (me.AttributeGetValue(attr,idx)   ) ).value  =eHandling.DEVICE_WRITE_ENABLED;
-		    me.AttributeDelFlags(attr,idx,CAttributeFlagsConstants.AttributeFlags_REQUEST_RECALCULATE); 
+		    me.AttributeDelFlags(attr,idx,tAttributeFlags.eDirty); 
 		    me.AttributeInformObservers(attr,idx); 
 		    return;
 	   }
@@ -105,7 +104,7 @@ namespace DeviceDriver.AttributeComputation
 		    ((  CAttrValueHandling ) (me.AttributeGetValue(attr,idx)   ) ).value  =eHandling.DISPLAY_VALUE_WITH_NOT_DOWNLOADABLE;
 		else
 		    ((  CAttrValueHandling ) (me.AttributeGetValue(attr,idx)   ) ).value  =eHandling.DEVICE_WRITE_ENABLED;
-		    me.AttributeDelFlags(attr,idx,CAttributeFlagsConstants.AttributeFlags_REQUEST_RECALCULATE); 
+		    me.AttributeDelFlags(attr,idx,tAttributeFlags.eDirty); 
 		    me.AttributeInformObservers(attr,idx); 
 		    return;
 	   }
@@ -133,7 +132,7 @@ namespace DeviceDriver.AttributeComputation
 		    ((  CAttrValueHandling ) (me.AttributeGetValue(attr,idx)   ) ).value  =eHandling.DISPLAY_VALUE_WITH_NOT_DOWNLOADABLE;
 		else
 		    ((  CAttrValueHandling ) (me.AttributeGetValue(attr,idx)   ) ).value  =eHandling.DEVICE_WRITE_ENABLED;
-		    me.AttributeDelFlags(attr,idx,CAttributeFlagsConstants.AttributeFlags_REQUEST_RECALCULATE); 
+		    me.AttributeDelFlags(attr,idx,tAttributeFlags.eDirty); 
 		    me.AttributeInformObservers(attr,idx); 
 		    return;
 	   }
@@ -153,7 +152,7 @@ namespace DeviceDriver.AttributeComputation
 		    ((  CAttrValueHandling ) (me.AttributeGetValue(attr,idx)   ) ).value  =eHandling.DISPLAY_VALUE_WITH_NOT_DOWNLOADABLE;
 		else
 		    ((  CAttrValueHandling ) (me.AttributeGetValue(attr,idx)   ) ).value  =eHandling.DEVICE_WRITE_ENABLED;
-		    me.AttributeDelFlags(attr,idx,CAttributeFlagsConstants.AttributeFlags_REQUEST_RECALCULATE); 
+		    me.AttributeDelFlags(attr,idx,tAttributeFlags.eDirty); 
 		    me.AttributeInformObservers(attr,idx); 
 		    return;
 	   }
@@ -182,7 +181,7 @@ namespace DeviceDriver.AttributeComputation
 		    ((  CAttrValueHandling ) (me.AttributeGetValue(attr,idx)   ) ).value  =eHandling.DISPLAY_VALUE_WITH_NOT_DOWNLOADABLE;
 		else
 		    ((  CAttrValueHandling ) (me.AttributeGetValue(attr,idx)   ) ).value  =eHandling.DEVICE_WRITE_ENABLED;
-		    me.AttributeDelFlags(attr,idx,CAttributeFlagsConstants.AttributeFlags_REQUEST_RECALCULATE); 
+		    me.AttributeDelFlags(attr,idx,tAttributeFlags.eDirty); 
 		    me.AttributeInformObservers(attr,idx); 
 		    return;
 	   }
@@ -210,7 +209,7 @@ namespace DeviceDriver.AttributeComputation
 		    ((  CAttrValueHandling ) (me.AttributeGetValue(attr,idx)   ) ).value  =eHandling.DISPLAY_VALUE_WITH_NOT_DOWNLOADABLE;
 		else
 		    ((  CAttrValueHandling ) (me.AttributeGetValue(attr,idx)   ) ).value  =eHandling.DEVICE_WRITE_ENABLED;
-		    me.AttributeDelFlags(attr,idx,CAttributeFlagsConstants.AttributeFlags_REQUEST_RECALCULATE); 
+		    me.AttributeDelFlags(attr,idx,tAttributeFlags.eDirty); 
 		    me.AttributeInformObservers(attr,idx); 
 		    return;
 	   }
@@ -239,7 +238,7 @@ namespace DeviceDriver.AttributeComputation
 		    ((  CAttrValueHandling ) (me.AttributeGetValue(attr,idx)   ) ).value  =eHandling.DISPLAY_VALUE_WITH_NOT_DOWNLOADABLE;
 		else
 		    ((  CAttrValueHandling ) (me.AttributeGetValue(attr,idx)   ) ).value  =eHandling.DEVICE_WRITE_ENABLED;
-		    me.AttributeDelFlags(attr,idx,CAttributeFlagsConstants.AttributeFlags_REQUEST_RECALCULATE); 
+		    me.AttributeDelFlags(attr,idx,tAttributeFlags.eDirty); 
 		    me.AttributeInformObservers(attr,idx); 
 		    return;
 	   }
@@ -267,7 +266,7 @@ namespace DeviceDriver.AttributeComputation
 		    ((  CAttrValueHandling ) (me.AttributeGetValue(attr,idx)   ) ).value  =eHandling.DISPLAY_VALUE_WITH_NOT_DOWNLOADABLE;
 		else
 		    ((  CAttrValueHandling ) (me.AttributeGetValue(attr,idx)   ) ).value  =eHandling.DEVICE_WRITE_ENABLED;
-		    me.AttributeDelFlags(attr,idx,CAttributeFlagsConstants.AttributeFlags_REQUEST_RECALCULATE); 
+		    me.AttributeDelFlags(attr,idx,tAttributeFlags.eDirty); 
 		    me.AttributeInformObservers(attr,idx); 
 		    return;
 	   }
@@ -305,7 +304,7 @@ namespace DeviceDriver.AttributeComputation
 		 ((  CAttrValueHandling ) (me.AttributeGetValue(attr,idx)   ) ).value  =eHandling.DEVICE_WRITE_ENABLED;
 		    // This runs after any of the three assignments, including the outer else taken when
 		    // the BLOCK_ERR bit is clear.
-		    me.AttributeDelFlags(attr,idx,CAttributeFlagsConstants.AttributeFlags_REQUEST_RECALCULATE); 
+		    me.AttributeDelFlags(attr,idx,tAttributeFlags.eDirty); 
 		    me.AttributeInformObservers(attr,idx); 
 		    return;
 	   }
@@ -334,7 +333,7 @@ namespace DeviceDriver.AttributeComputation
 		    ((  CAttrValueHandling ) (me.AttributeGetValue(attr,idx)   ) ).value  =eHandling.DISPLAY_VALUE_WITH_NOT_DOWNLOADABLE;
 		else
 		    ((  CAttrValueHandling ) (me.AttributeGetValue(attr,idx)   ) ).value  =eHandling.DEVICE_WRITE_ENABLED;
-		    me.AttributeDelFlags(attr,idx,CAttributeFlagsConstants.AttributeFlags_REQUEST_RECALCULATE); 
+		    me.AttributeDelFlags(attr,idx,tAttributeFlags.eDirty); 
 		    me.AttributeInformObservers(attr,idx); 
 		    return;
 	   }
@@ -362,7 +361,7 @@ namespace DeviceDriver.AttributeComputation
 		    ((  CAttrValueHandling ) (me.AttributeGetValue(attr,idx)   ) ).value  =eHandling.DISPLAY_VALUE_WITH_NOT_DOWNLOADABLE;
 		else
 		    ((  CAttrValueHandling ) (me.AttributeGetValue(attr,idx)   ) ).value  =eHandling.DEVICE_WRITE_ENABLED;
-		    me.AttributeDelFlags(attr,idx,CAttributeFlagsConstants.AttributeFlags_REQUEST_RECALCULATE); 
+		    me.AttributeDelFlags(attr,idx,tAttributeFlags.eDirty); 
 		    me.AttributeInformObservers(attr,idx); 
 		    return;
 	   }
@@ -390,7 +389,7 @@ namespace DeviceDriver.AttributeComputation
 		    ((  CAttrValueHandling ) (me.AttributeGetValue(attr,idx)   ) ).value  =eHandling.DISPLAY_VALUE_WITH_NOT_DOWNLOADABLE;
 		else
 		    ((  CAttrValueHandling ) (me.AttributeGetValue(attr,idx)   ) ).value  =eHandling.DEVICE_WRITE_ENABLED;
-		    me.AttributeDelFlags(attr,idx,CAttributeFlagsConstants.AttributeFlags_REQUEST_RECALCULATE); 
+		    me.AttributeDelFlags(attr,idx,tAttributeFlags.eDirty); 
 		    me.AttributeInformObservers(attr,idx); 
 		    return;
 	   }
@@ -418,7 +417,7 @@ namespace DeviceDriver.AttributeComputation
 		    ((  CAttrValueHandling ) (me.AttributeGetValue(attr,idx)   ) ).value  =eHandling.DISPLAY_VALUE_WITH_NOT_DOWNLOADABLE;
 		else
 		    ((  CAttrValueHandling ) (me.AttributeGetValue(attr,idx)   ) ).value  =eHandling.DEVICE_WRITE_ENABLED;
-		    me.AttributeDelFlags(attr,idx,CAttributeFlagsConstants.AttributeFlags_REQUEST_RECALCULATE); 
+		    me.AttributeDelFlags(attr,idx,tAttributeFlags.eDirty); 
 		    me.AttributeInformObservers(attr,idx); 
 		    return;
 	   }

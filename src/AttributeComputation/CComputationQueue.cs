@@ -1,7 +1,6 @@
 using log4net;
 using System.Threading;
 
-using CWBaseDef = CWBaseDefinitions;
 using Types;
 
 using DeviceDriver;

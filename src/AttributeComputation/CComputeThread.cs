@@ -3,9 +3,6 @@ using log4net;
 using System.Threading;
 using Types;
 
-using CWBaseDef = CWBaseDefinitions;
-using CWBase;
-using DDAccess;
 using DebuggerLayer;
 
 using DeviceDriver;

@@ -1,13 +1,9 @@
 using log4net;
-using QDASDKCOMClass;
 using Types;
 
-using TreeStateUpdate;
 using DebuggerLayer;
-using CWBaseDef = CWBaseDefinitions;
 
 using DeviceDriver;
-using DDAccessDispatcher;
 using DeviceDriver.Types;
 using DeviceDriver.DeviceInteraction;
 
@@ -69,7 +65,7 @@ namespace DeviceDriver.AttributeComputation
 		}
 
 		/// <summary> pass through call to following 'IAttributeComputation()' method in 'CAttributeComputation' </summary>
-		public void StartAttributeComputation(CProducerConsumer pDevInteraction, IDebuggerLayer pDebuggerLayer, CSDKModule pSDKModule)
+		public void StartAttributeComputation(DeviceDriver.DeviceInteraction.CProducerConsumer pDevInteraction, IDebuggerLayer pDebuggerLayer, CSDKModule pSDKModule)
 		{
 			m_AttributeComputation.StartAttributeComputation(pDevInteraction, pDebuggerLayer, pSDKModule);
 		}

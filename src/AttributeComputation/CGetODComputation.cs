@@ -8,8 +8,6 @@ using Types;
 using DeviceDriver.Types;
 using DeviceDriver.AttributeIdTable;
 using DeviceDriver.DeviceInteraction;
-using DeviceDriver.ErrorLogic;
-using DeviceDriver.EventAdapter;
 
 namespace DeviceDriver.AttributeComputation
 {

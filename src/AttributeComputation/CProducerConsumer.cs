@@ -1,14 +1,10 @@
 using System;
 using System.Diagnostics;
 
-using SDKTYPELib;
 using System.Collections;
-using FF_SDK_WRAPPER;
 using System.Threading;
 using System.Resources;
 
-using PublicObjects;
-using ParamSys;
 
 namespace DeviceDriver.AttributeComputation
 {
@@ -270,6 +266,12 @@ namespace DeviceDriver.AttributeComputation
 
             m_SetValueEvent.Set();  //---> Consume_SetValue
         }  //-----
+        public void SetValue(Types.eAttributeIdx paramvalue_attr
+                           , global::Types.eOnOfflineIdx idx
+                           , object value)
+        {
+            SetValue(paramvalue_attr, idx, value, null);
+        }
       //------
         internal void Consume_SetValue()
         {

@@ -3,6 +3,7 @@ using DeviceDriver;
 using DeviceDriver.Types;
 using Types;
 using DeviceDriver.DeviceInteraction;
+using DebuggerLayer;
 
 namespace DeviceDriver.AttributeComputation
 {

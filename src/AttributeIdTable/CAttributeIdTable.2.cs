@@ -1,5 +1,4 @@
 using System.Collections;
-using CWBaseDefinitions;
 using DebuggerLayer;
 using DeviceDriverAccess;
 

@@ -1,14 +1,13 @@
 using System.Collections;
 using Types;
 using DeviceDriver.Types;
-using CASHCommon;
 
 namespace DeviceDriver.AttributeIdTable
 {
     internal partial class CAttributeIdTable
     {
-        private static readonly log4net.ILog log = CASHLogManager.GetLogger(
-            (System.Reflection.MethodBase.GetCurrentMethod().DeclaringType).ToString());
+        private static readonly log4net.ILog log = log4net.LogManager.GetLogger(
+            System.Reflection.MethodBase.GetCurrentMethod().DeclaringType);
 
         // list of allowed attribute identifiers for all TLOs
         private static readonly eAttributeIdx[] allTLOAttributes;
@@ -26,6 +25,9 @@ namespace DeviceDriver.AttributeIdTable
         /// </summary>
         internal static eAttributeIdx GetTLOAttributeId(short TLO, short AttrIdx) =>
             allTLOAttributes[TLOAttributes_first[TLO] + AttrIdx];
+
+        internal static eAttributeIdx GetTLOAttributeId(ushort TLO, ushort AttrIdx) =>
+            GetTLOAttributeId((short)TLO, (short)AttrIdx);
 
         internal static eTLOKind GetTLOKind(short TLO)
         {
@@ -52,7 +54,7 @@ namespace DeviceDriver.AttributeIdTable
             // TLO has.
             if (GetTLOKind(TLOId) != eTLOKind.VARIABLE)
                 CDeviceDriver.Fail("name of parameter required: " + Parameter, log);
-            return GetTLOAttributeId(TLOId, (short)eVariableAttributeIdx.Value);
+            return GetTLOAttributeId(TLOId, eTLOAttributeIdxInternal.attr_Variable_value);
         }
 
         internal static eAttributeIdx GetDDMethodDefinitionAttribute(string Name)
@@ -60,7 +62,7 @@ namespace DeviceDriver.AttributeIdTable
             short TLOId = GetTLOId(Name);
             if (GetTLOKind(TLOId) != eTLOKind.METHOD)
                 CDeviceDriver.Fail("name of method required: " + Name, log);
-            return GetTLOAttributeId(TLOId, (short)eMethodAttributeIdx.Definition);
+            return GetTLOAttributeId(TLOId, eTLOAttributeIdxInternal.attr_Method_definition);
         }
 
         internal static eAttributeIdx GetMenuItemlistAttribute(string Name)
@@ -68,7 +70,7 @@ namespace DeviceDriver.AttributeIdTable
             short TLOId = GetTLOId(Name);
             if (GetTLOKind(TLOId) != eTLOKind.MENU)
                 CDeviceDriver.Fail("name of menu required: " + Name, log);
-            return GetTLOAttributeId(TLOId, (short)eMenuAttributeIdx.Itemlist);
+            return GetTLOAttributeId(TLOId, eTLOAttributeIdxInternal.attr_Menu_items);
         }
 
         internal static string GetString(ushort id) => StringIdTab[id];

@@ -338,7 +338,7 @@ namespace DeviceDriver.DDMethods
               for (int i = 0; i < this.m_AbortMethods.Count; i++)
               {
                 uint methodId = (uint)m_AbortMethods[i];
-                eAttributeIdx idxMethod = CAttributeIdTable.GetTLOAttributeId((short)methodId, (byte)eTLOAttributeNumberType.method);
+                eAttributeIdx idxMethod = CAttributeIdTable.GetTLOAttributeId((short)methodId, eTLOAttributeIdxInternal.attr_Method_definition);
                 // Must be set right before TriggerMethodExecute, because the context of the abort
                 // method is built during that call and takes the flag.
                 m_Initial4IsAbortMethod = true;
@@ -2353,7 +2353,7 @@ namespace DeviceDriver.DDMethods
           if ((MemberID < (uint)eUsedMemberIds.__ddc__OffsetMemberID))
           {
             Index = (int)MemberID;
-            eAttributeIdx idxAttribute = DeviceDriver.AttributeIdTable.CAttributeIdTable.GetTLOAttributeId((Int16)ItemID, (byte)eFFAttributeNumberType.valueofcomplex);
+            eAttributeIdx idxAttribute = DeviceDriver.AttributeIdTable.CAttributeIdTable.GetTLOAttributeId((Int16)ItemID, eTLOAttributeIdxInternal.attr_Variable_value);
             retVal = DeviceDriver.Types.CAttributeIdx.ValueAttrIdx2ParamIdx(idxAttribute);
           }
           else
@@ -3611,7 +3611,7 @@ namespace DeviceDriver.DDMethods
       int memberIndex;
       eParamIdx idxParam = mapItemXMember2Param(id, member_id, out memberIndex);
       short TLOId = context.m_AttributeComputation.DeviceInteraction.DevParameterGetTLOId(idxParam);
-      eAttributeIdx idxAttribute = CAttributeIdTable.GetTLOAttributeId(TLOId, (byte)eFFAttributeNumberType.enumstatus);
+      eAttributeIdx idxAttribute = CAttributeIdTable.GetTLOAttributeId(TLOId, eTLOAttributeIdxInternal.attr_Variable_enumerated);
       global::Types.tAttributeFlags attrflags;
       global::Types.tParamFlags paramflags;
       global::Types.IAttributeValueBase valueBase = context.m_AttributeComputation.TriggerObserve(idxAttribute, context.m_OnOffl, out attrflags, out paramflags);

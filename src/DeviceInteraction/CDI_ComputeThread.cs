@@ -2,7 +2,6 @@ using System;
 using System.Diagnostics;
 using System.Text;
 using System.Threading;
-using CWBaseDefinitions;
 using DeviceDriverAccess;
 using DeviceDriver.AttributeComputation;
 using log4net;

@@ -1,5 +1,4 @@
 using System.Runtime.Remoting.Messaging;
-using CWBaseDefinitions;
 using DebuggerLayer;
 using DeviceDriverAccess;
 using DeviceDriver.Types;

@@ -7,17 +7,12 @@ using Types;
 using DeviceDriver.Types;
 
 using log4net;
-using log4net.Repository.Hierarchy;
-using log4net.Appender;
-using log4net.Util;
-using log4net.Core;
+using DebuggerLayer;
 using log4net.Config;
-using log4net.Appender;
 
 namespace DeviceDriver.DeviceInteraction
 {
 	using DeviceDriver.AttributeComputation;
-	using CDeviceIdentificationParams = DeviceDriver.CDeviceIdentification.CDeviceIdentificationParams;
 
 	public partial class CDeviceInteraction
 	{
@@ -29,7 +24,7 @@ namespace DeviceDriver.DeviceInteraction
 		//
 		// internal data members
 		//
-		internal CProducerConsumer m_AttributeComputation;			// relevant Attributes Values are recomputed and updated here.
+		internal DeviceDriver.AttributeComputation.CProducerConsumer m_AttributeComputation;			// relevant Attributes Values are recomputed and updated here.
 		private CSetParameterValueQueue m_SetParameterValueQueue;
 		protected CDI_ComputeThread m_DIComputeThread;
 		private IDebuggerLayer m_DebuggerLayer;
@@ -52,7 +47,7 @@ namespace DeviceDriver.DeviceInteraction
 		/// <summary>
 		/// A clone is returned, so callers can never change the compile-time default value.
 		/// </summary>
-		internal IParamValue DevParameterConstGetValue (eParamIdx param, eOnOfflineIdx idx) { return DevParameters_const[(int)param].GetValue (idx).Clone() as IParamValue; }
+		internal IParamValue DevParameterConstGetValue (eParamIdx param, eOnOfflineIdx idx) { return ((CAttributeValueBase)DevParameters_const[(int)param].GetValue (idx)).Clone() as IParamValue; }
 
 		/// <summary>
 		/// The required count, flags and time stamps are changed only on the compute thread. This
@@ -161,7 +156,7 @@ namespace DeviceDriver.DeviceInteraction
 		}
 		
 
-		internal void StartCDeviceInteraction (CProducerConsumer pAttribComp, IDebuggerLayer pDebuggerLayer, CSDKModule pSDKModule)
+		internal void StartCDeviceInteraction (DeviceDriver.AttributeComputation.CProducerConsumer pAttribComp, IDebuggerLayer pDebuggerLayer, CSDKModule pSDKModule)
 		{
 			// A second start is rejected, because the compute thread would otherwise be started
 			// twice.
@@ -380,6 +375,11 @@ namespace DeviceDriver.DeviceInteraction
 		internal void SetValue(eParamIdx param, eOnOfflineIdx idx, Object value, tSetValueCallBack callback)
 		{
 			m_SetParameterValueQueue.Enqueue (param, idx, value, callback);
+		}
+
+		internal void SetValue(eParamIdx param, eOnOfflineIdx idx, Object value)
+		{
+			SetValue (param, idx, value, null);
 		}
 
 		internal void SuspendComputeThread()

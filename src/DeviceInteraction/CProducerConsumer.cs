@@ -22,7 +22,6 @@ using DeviceDriver.AttributeComputation;
 using ProtocogTypes = Types;
 
 
-using DeviceDriver.IF;
 
 
 #endregion

@@ -30,6 +30,13 @@ namespace DeviceDriver.DeviceInteraction
     public CTransactionScore()
     {}
 
+    internal CTransactionScore(ushort numElemsRead, ushort numElemsWrite, bool execPossible, eAttributeIdx attrIdx)
+    {
+      InstanceID = _Instances++;
+      ScoreComputeData = new tScoreComputeData(numElemsRead, numElemsWrite, execPossible);
+      thisAttributeIdx = attrIdx;
+    }
+
     #region variables
 
     private static int _Instances = 0;

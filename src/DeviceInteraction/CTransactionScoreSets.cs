@@ -3,7 +3,6 @@ namespace DeviceDriver.DeviceInteraction {
 	using System.Text;
     using System.Diagnostics;
 	using System.Collections;
-    using TL=DeviceDriver.TransactionLayer;
     using System.Threading;
     using log4net;
 

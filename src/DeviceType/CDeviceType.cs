@@ -1,24 +1,15 @@
 namespace DeviceDriver.DeviceType {
 	using System;
 	using System.CodeDom.Compiler;
-    using ACCESS = DeviceDriver.AccessLayer;
-    using DD = DeviceDriver.DataDictionary;
-    using CTL = DeviceDriver.ControlLayer;
-    using DVI = DeviceDriver.DriverVariablesInterface;
-    using TL = DeviceDriver.TransactionLayer;
 	// parameter defintion
     using TYPES=DeviceDriver.Types;
     // component access
    	using ComponentKey=System.String;
     // moved stuff
     using DCWORD = System.UInt16;
-	using APPL = DeviceDriver.ApplicationLayer;
 	using DeviceDriver.Types;
-    using ParamRecord = DeviceDriver.DataDictionary.CParamRecordDefinition;
-    using DVB = DeviceDriver.AttributeComputation.CDVBlockInfo;
 // used typedefs
 	using tLen = System.Byte;
-	using tPITrait = DeviceDriver.Types.eParamIdx;
 
     /// <summary>
     /// Fixed identity data for this device type, used to match a driver to a device.

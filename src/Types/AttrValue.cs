@@ -27,6 +27,15 @@ namespace DeviceDriver.Types
                 this.help = help;
                 this.reference = reference;
             }
+
+            /// <summary>
+            /// The generated rows also carry the member's name id; nothing reads it, so it is not
+            /// kept.
+            /// </summary>
+            internal tMember_const(ushort label, ushort help, ushort name, ushort reference)
+                : this(label, help, (eAttributeIdx)reference)
+            {
+            }
         }
 
         /// <summary>

@@ -7,7 +7,7 @@ namespace DeviceDriver.Types
 	/// Bit enumeration stored in one byte. Only the reported base type and the interface type
 	/// differ from the plain integer.
 	/// </summary>
-	public class CAttrValueBitEnum1: CAttrValueUnsignedInteger1
+	public class CAttrValueBitEnum1: CAttrValueUnsignedInteger1, IAttrValueBitEnum1
 	{
 		#region protected parts
 

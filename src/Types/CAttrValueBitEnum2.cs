@@ -6,7 +6,7 @@ namespace DeviceDriver.Types
 	/// <summary>
 	/// Bit enumeration stored in two bytes.
 	/// </summary>
-	public class CAttrValueBitEnum2 : CAttrValueUnsignedInteger2
+	public class CAttrValueBitEnum2 : CAttrValueUnsignedInteger2, IAttrValueBitEnum2
 	{
 		#region protected parts
 

@@ -6,7 +6,7 @@ namespace DeviceDriver.Types
 	/// <summary>
 	/// Bit enumeration stored in three bytes, held in a UInt32.
 	/// </summary>
-	public class CAttrValueBitEnum3 : CAttrValueUnsignedInteger3
+	public class CAttrValueBitEnum3 : CAttrValueUnsignedInteger3, IAttrValueBitEnum3
 	{
 		#region protected parts
 

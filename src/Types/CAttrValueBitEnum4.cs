@@ -6,7 +6,7 @@ namespace DeviceDriver.Types
 	/// <summary>
 	/// Bit enumeration stored in four bytes.
 	/// </summary>
-	public class CAttrValueBitEnum4 : CAttrValueUnsignedInteger4
+	public class CAttrValueBitEnum4 : CAttrValueUnsignedInteger4, IAttrValueBitEnum4
 	{
 		#region protected parts
 

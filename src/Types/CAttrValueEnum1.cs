@@ -6,7 +6,7 @@ namespace DeviceDriver.Types
 	/// <summary>
 	/// Enumeration stored in one byte, reporting eEnum as its base type.
 	/// </summary>
-	public class CAttrValueEnum1 : CAttrValueUnsignedInteger1
+	public class CAttrValueEnum1 : CAttrValueUnsignedInteger1, IAttrValueEnum1
 	{
 		#region protected parts
 

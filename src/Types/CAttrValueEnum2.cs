@@ -6,7 +6,7 @@ namespace DeviceDriver.Types
 	/// <summary>
 	/// Enumeration stored in two bytes.
 	/// </summary>
-	public class CAttrValueEnum2 : CAttrValueUnsignedInteger2
+	public class CAttrValueEnum2 : CAttrValueUnsignedInteger2, IAttrValueEnum2
 	{
 		#region protected parts
 

@@ -6,7 +6,7 @@ namespace DeviceDriver.Types
 	/// <summary>
 	/// Enumeration stored in three bytes, held in a UInt32.
 	/// </summary>
-	public class CAttrValueEnum3 : CAttrValueUnsignedInteger3
+	public class CAttrValueEnum3 : CAttrValueUnsignedInteger3, IAttrValueEnum3
 	{
 
 		#region protected parts

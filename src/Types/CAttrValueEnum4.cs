@@ -6,7 +6,7 @@ namespace DeviceDriver.Types
 	/// <summary>
 	/// Enumeration stored in four bytes.
 	/// </summary>
-	public class CAttrValueEnum4 : CAttrValueUnsignedInteger4
+	public class CAttrValueEnum4 : CAttrValueUnsignedInteger4, IAttrValueEnum4
 	{
 
 		#region protected parts

@@ -45,6 +45,32 @@ namespace DeviceDriver.Types
 		}
 		#endregion  // IAttrValueListValueBase members
 
+		/// <summary>
+		/// Adds Flags to the items From to To, both included.
+		/// </summary>
+		internal void SetItem_Flags(UInt16 From, UInt16 To, tListItemFlags Flags)
+		{
+			for (int i = From; i <= To; i++)
+				myFlags[i] |= Flags;
+		}
+
+		/// <summary>
+		/// Writes the flags of one item.
+		/// </summary>
+		internal void SetItem_Flags(UInt16 ItemNo, tListItemFlags Flags)
+		{
+			myFlags[ItemNo] = Flags;
+		}
+
+		/// <summary>
+		/// Clears Flags on every item.
+		/// </summary>
+		internal void ResetItem_Flags(tListItemFlags Flags)
+		{
+			for (int i = 0; i < myFlags.Length; i++)
+				myFlags[i] &= ~Flags;
+		}
+
 		#region System.Object overrides
 		/// <summary>
 		/// One line per item, each listing the flags that are set. An item with no flags shows only

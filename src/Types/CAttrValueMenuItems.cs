@@ -1,14 +1,5 @@
-using HART_TSRC_BasicTypes;
 
 using Types;
-using HartUtil;
-using IhartVariable;
-using CommunicationLayer;
-using HART_CommBridge;
-using DD_ImplementationLayer;
-using HART_DevMng_FrontendIF;
-using DEVICE_DRIVER_FrontendIF;
-using static DD_ImplementationLayer.HART_DD_DebugUtil;
 namespace DeviceDriver.Types
 {
 	public partial class CAttrValueMenuItems: CAttrValueReferenceList, IAttrValueMenuItems

@@ -3,17 +3,12 @@
 using System;
 using System.Collections.Generic;
 
-using Interop.CommDTM_HART;
-using Interop.CWBaseDefinitions;
 
 using Types;
-using HART7Debugger;
 using DeviceDriver;
 using DeviceDriver.AttributeComputation;
-using DeviceDriver.Cache;
 using DeviceDriver.AttributeIdTable;
 using DeviceDriver.DeviceInteraction;
-using CommunicationLayer.CommService;
 
 #endregion
 
@@ -375,6 +370,16 @@ namespace DeviceDriver.Types
         internal ushort GetRequiredCount(eOnOfflineIdx idx)
         {
             return RequiredCount[(short)idx];       // noting on or offline
+        }
+
+        internal void IncRequiredCount(eOnOfflineIdx idx)
+        {
+            RequiredCount[(short)idx]++;
+        }
+
+        internal void DecRequiredCount(eOnOfflineIdx idx)
+        {
+            RequiredCount[(short)idx]--;
         }
 
         /// <summary>Read Attribut : Flags</summary>

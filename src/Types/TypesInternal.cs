@@ -25,6 +25,18 @@ namespace DeviceDriver.Types
 		internal const short attr_Menu_pre_write   = 8;
 		internal const short attr_Menu_post_write  = 9;
 
+		/// <summary>
+		/// Attribute numbers within the attribute list of one TLO, as CAttributeIdTable.GetTLOAttributeId
+		/// takes them.
+		/// </summary>
+		internal const short attr_Variable_handling   = 2;
+		internal const short attr_Variable_validity   = 3;
+		internal const short attr_Variable_value      = 7;
+		internal const short attr_Variable_enumerated = 8;
+		internal const short attr_Method_validity     = 2;
+		internal const short attr_Method_definition   = 3;
+		internal const short attr_Menu_items          = 3;
+
 		private eTLOAttributeIdxInternal()
 		{
 		}

@@ -3,13 +3,10 @@
 using System;
 
 using Types;
-using HART7Debugger;
 using DeviceDriver;
 using DeviceDriver.AttributeComputation;
-using DeviceDriver.Cache;
 using DeviceDriver.AttributeIdTable;
 using DeviceDriver.DeviceInteraction;
-using CommunicationLayer.CommService;
 
 #endregion
 

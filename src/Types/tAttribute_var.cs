@@ -2,13 +2,10 @@
 
 
 using Types;
-using HART7Debugger;
 using DeviceDriver;
 using DeviceDriver.AttributeComputation;
-using DeviceDriver.Cache;
 using DeviceDriver.AttributeIdTable;
 using DeviceDriver.DeviceInteraction;
-using CommunicationLayer.CommService;
 
 #endregion
 
@@ -126,6 +123,16 @@ namespace DeviceDriver.Types
             }
         }
 
+        internal void AddObserver(eOnOfflineIdx idx, tObserverCallBack callback)
+        {
+            Observer[(short)idx] += callback;
+        }
+
+        internal void DelObserver(eOnOfflineIdx idx, tObserverCallBack callback)
+        {
+            Observer[(short)idx] -= callback;
+        }
+
         /// <summary>
         /// Gives the number of delegates chained in the slot, or 0 when the slot is empty.
         /// </summary>
@@ -142,6 +149,16 @@ namespace DeviceDriver.Types
         internal tAttributeFlags GetFlags(eOnOfflineIdx idx)
         {
             return flags[(short)idx];
+        }
+
+        internal void SetFlags(eOnOfflineIdx idx, tAttributeFlags f)
+        {
+            flags[(short)idx] |= f;
+        }
+
+        internal void DelFlags(eOnOfflineIdx idx, tAttributeFlags f)
+        {
+            flags[(short)idx] &= ~f;
         }
 
         internal void InitFlags()
@@ -165,6 +182,16 @@ namespace DeviceDriver.Types
         internal short GetNumAvailableRequired(eOnOfflineIdx idx)
         {
             return NumAvailableRequired[(short)idx];
+        }
+
+        internal void IncNumAvailableRequired(eOnOfflineIdx idx)
+        {
+            NumAvailableRequired[(short)idx]++;
+        }
+
+        internal void DecNumAvailableRequired(eOnOfflineIdx idx)
+        {
+            NumAvailableRequired[(short)idx]--;
         }
 
         #endregion

@@ -7,8 +7,6 @@ using DeviceDriver.AttributeComputation;
 using DeviceDriverAccess;
 using DeviceDriver.Types;
 using DeviceDriver.AttributeIdTable;
-using DeviceDriver.Exceptions;
-using DeviceDriver.SignalMonitoring;
 
 namespace DeviceDriver.UpDownload
 {
@@ -16,7 +14,7 @@ namespace DeviceDriver.UpDownload
     {
         #region Members
 
-        private CProducerConsumer _DeviceInteraction = null;
+        private DeviceDriver.DeviceInteraction.CProducerConsumer _DeviceInteraction = null;
         private CDeviceDriver _DeviceDriver = null;
         private CAttributeComputation _AttributeComputation = null;
         private CSDKModule _SDKModule = null;
@@ -91,7 +89,7 @@ namespace DeviceDriver.UpDownload
 
         internal CUpDownVarObserver(
             CDeviceDriver DevDriver,
-            CProducerConsumer DevIntract,
+            DeviceDriver.DeviceInteraction.CProducerConsumer DevIntract,
             CAttributeComputation AttributeComputation,
             CSDKModule SDKModule)
         {
@@ -238,7 +236,7 @@ namespace DeviceDriver.UpDownload
 
                         int iItemValueAttribute =
                             (int)CAttributeIdTable.GetTLOAttributeId(_DeviceInteraction.DevParameterGetTLOId(itemParamIdx),
-                                                                     enAttributeType.ATTR_ATTRVALUE);
+                                                                     eTLOAttributeIdxInternal.attr_Variable_value);
                         IAttributeValueBase itemValueBase = _DeviceDriver.ISimpleObserve.StartObserve(iItemValueAttribute, 
                                                                                                       eOnOfflineIdx.eiOfflineValue, 
                                                                                                       new tObserverCallBack(Callback_ObserverValue),
@@ -373,7 +371,7 @@ namespace DeviceDriver.UpDownload
             Boolean returnValue = false;
             int iValidityAttribute =
                 (int)CAttributeIdTable.GetTLOAttributeId(_DeviceInteraction.DevParameterGetTLOId(itemParamIdx),
-                                                         enAttributeType.ATTR_VALIDITY);
+                                                         eTLOAttributeIdxInternal.attr_Variable_validity);
             tAttributeFlags attrflags;
             tParamFlags paramflags;
             IAttributeValueBase itemValidityBase = _DeviceDriver.ISimpleObserve.StartObserve(iValidityAttribute,
@@ -417,7 +415,7 @@ namespace DeviceDriver.UpDownload
             Boolean returnValue = false;
             int iHandlingAttribute =
                 (int)CAttributeIdTable.GetTLOAttributeId(_DeviceInteraction.DevParameterGetTLOId(itemParamIdx),
-                                                         enAttributeType.ATTR_HANDLING);
+                                                         eTLOAttributeIdxInternal.attr_Variable_handling);
             tAttributeFlags attrflags;
             tParamFlags paramflags;
             IAttributeValueBase itemHandlingBase = _DeviceDriver.ISimpleObserve.StartObserve(iHandlingAttribute,
@@ -462,7 +460,7 @@ namespace DeviceDriver.UpDownload
             Boolean returnValue = false;
             int iHandlingAttribute =
                 (int)CAttributeIdTable.GetTLOAttributeId(_DeviceInteraction.DevParameterGetTLOId(itemParamIdx),
-                                                         enAttributeType.ATTR_HANDLING);
+                                                         eTLOAttributeIdxInternal.attr_Variable_handling);
             tAttributeFlags attrflags;
             tParamFlags paramflags;
             IAttributeValueBase itemHandlingBase = _DeviceDriver.ISimpleObserve.StartObserve(iHandlingAttribute,

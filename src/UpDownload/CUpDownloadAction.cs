@@ -2,14 +2,12 @@ using System;
 using System.Collections;
 using System.Threading;
 using System.Runtime.CompilerServices;
-using SDKDefinitions;
 using DeviceDriver.Types;
 using DeviceDriver.AttributeComputation;
 using DeviceDriver.DeviceInteraction;
 using DeviceDriver.AttributeIdTable;
 using Types;
 using DeviceDriver.UpDownload;
-using DeviceDriver.Common;
 using SDKTYPELIBLib;//IVariable
 
 namespace DeviceDriver.UpDownload
