@@ -311,10 +311,11 @@ namespace DeviceDriver
                         tAttributeFlags attributeFlags;
                         tParamFlags paramFlags;
                         IAttributeValueBase avIdentifyCheckResult
-                            = _AttributeComputation.TriggerObserve(idx, eOnOfflineIdx.Offline, out attributeFlags, out paramFlags);
+                            = _AttributeComputation.TriggerObserve(idx, eOnOfflineIdx.Online, out attributeFlags, out paramFlags);
                         IAttrValueEnum1 avIdentifyCheckResultBase = (IAttrValueEnum1)avIdentifyCheckResult;
                         byte val = ((IAttrValueUnsignedInteger1)avIdentifyCheckResultBase).GetValue();
-                        // Writes the value just read back to the same attribute.
+                        // The ident-check method writes its result online; it is copied to the
+                        // offline dataset.
                         _AttributeComputation.SetValue(idx, eOnOfflineIdx.Offline, val);
                         // Only 1 counts as a passed check; 0 and any other value are treated as a
                         // failed check.

@@ -157,9 +157,9 @@ namespace DeviceDriver.AttributeComputation
 
           #region Compare with Index List of the DeviceType and Set Index on the Device 
           bool resourceBlockMatched;
-          // SetBlockIndex returns true on error; a failure still reports 2 rather than 6 when the
+          // SetBlockIndex returns true on error; a failure reports 2 rather than 6 when the
           // resource block was found.
-          if (!SetBlockIndex(addressInstances, out resourceBlockMatched, out message)) 
+          if (SetBlockIndex(addressInstances, out resourceBlockMatched, out message)) 
             uiStatus = resourceBlockMatched ? _cuiErrorButResourceBlockMatched : _cuiErrorBlockMatch;
           else
             uiStatus = _cuiReadyBlockMatch;

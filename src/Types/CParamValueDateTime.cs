@@ -6,7 +6,7 @@ namespace DeviceDriver.Types
 	/// <summary>
 	/// Representation of a 7 Byte datetime value
 	/// </summary>
-	public class CParamValueDateTime : CAttrValueSingleValueBase, IParamValueDateTime 
+	public class CParamValueDateTime : CAttrValueSingleValueBase, IParamValueDateTime, IParamValue
     {
         /* Bit vs. Bit combinations
 

@@ -6,7 +6,7 @@ namespace DeviceDriver.Types
 	/// <summary>
 	/// Representation of a 6 Byte duration value
 	/// </summary>
-	public class CParamValueDuration : CAttrValueSingleValueBase, IParamValueDuration 
+	public class CParamValueDuration : CAttrValueSingleValueBase, IParamValueDuration, IParamValue
     {
         #region byte structures
         /* Bit vs. Bit combinations

@@ -11,6 +11,7 @@ namespace DeviceDriver.Types
 	public class CParamValueString
 		: CAttrValueSingleValueBase
 		, IParamValueString
+		, IParamValue
 	{
 		internal	byte[] value;
 		internal	int realSize4Text;

@@ -11,6 +11,7 @@ namespace DeviceDriver.Types
 	public class CParamValueTime
 		: CAttrValueSingleValueBase
 		, IParamValueTime
+		, IParamValue
 	{
 		internal		sTIME	value;
 

@@ -11,6 +11,7 @@ namespace DeviceDriver.Types
 	public class CParamValueTimeValue
 		: CAttrValueSingleValueBase
 		, IParamValueTimeValue
+		, IParamValue
 	{
 		internal	long	value;
 		/// <summary>

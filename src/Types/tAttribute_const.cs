@@ -35,6 +35,16 @@ namespace DeviceDriver.Types
         internal readonly tStartCompute StartCompute;
 
         ///<summary>
+        ///one entry of the generated table CAttributeComputation.Attribute_const
+        ///</summary>
+        internal tAttribute_const(CAttributeValueBase initvalue, tRequiredForComputeSet RequiredForCompute, tStartCompute StartCompute)
+        {
+            this.initvalue = initvalue;
+            this.RequiredForCompute = RequiredForCompute;
+            this.StartCompute = StartCompute;
+        }
+
+        ///<summary>
         ///calculate the size of this parts of an attribut
         ///<summary>
         internal unsafe int getSizeNetto()
