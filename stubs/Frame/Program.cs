@@ -149,6 +149,11 @@ namespace Frame
         internal static string Show(IAttributeValueBase value)
         {
             if (value == null) return "(none)";
+            if (value is IAttrValueHandling)
+            {
+                eHandling h = ((IAttrValueHandling)value).GetValue();
+                return (h & eHandling.Write) != 0 ? "read/write" : (h & eHandling.Read) != 0 ? "read only" : "no access";
+            }
             if (value is IAttrValueSingleValueBase) return ((IAttrValueSingleValueBase)value).GetValueString();
             return value.ToString();
         }
@@ -196,7 +201,9 @@ namespace Frame
             ((IControlManagement)_Driver).ValueMenuItemSetValue(attr, idx, value, (v, flags, a, status) =>
             {
                 Print("set " + f[1] + ": " + Show(v) + "  (" + flags + ")");
-                done.Set();
+                // the driver calls back while the value is edited and written, and once more at the
+                // end; a local parameter is not written to the device
+                if ((flags & (tParamFlags.onl_Edited | tParamFlags.active_writeCmd)) == 0 || (flags & tParamFlags.is_NonPersistent) != 0) done.Set();
             });
             if (!done.WaitOne(30000)) Print("set " + f[1] + ": no answer");
         }
@@ -204,9 +211,8 @@ namespace Frame
         /// <summary>Converts the typed text to the value's own type.</summary>
         private static object Convert(IAttributeValueBase current, string text)
         {
-            object any = current is IAttrValueSingleValueBase ? ((IAttrValueSingleValueBase)current).GetValueAnyType() : null;
-            if (any == null || any is string) return text;
-            if (any is byte[]) return System.Text.Encoding.GetEncoding("windows-1252").GetBytes(text);
+            if (current is IParamValueString || !(current is IAttrValueSingleValueBase)) return text;
+            object any = ((IAttrValueSingleValueBase)current).GetValueAnyType();
             return System.Convert.ChangeType(text, any.GetType(), System.Globalization.CultureInfo.InvariantCulture);
         }
 
