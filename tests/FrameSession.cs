@@ -4,6 +4,9 @@ using System.IO;
 using System.Threading;
 using Frame;
 
+// every session runs a whole driver with its threads; one at a time keeps their timing apart
+[assembly: Xunit.CollectionBehavior(DisableTestParallelization = true)]
+
 namespace DeviceDriver.Tests
 {
     /// <summary>

@@ -2954,7 +2954,7 @@ namespace DeviceDriver.DDMethods
 
       while (true)
       {
-        valueObject = context.m_AttributeComputation.TriggerObserve(CMethodGUIBase.eMGUIParams.__DDC__MethodGUI_DialogButton1_Enum__ParamValueAttr, (global::Types.eOnOfflineIdx)0, out attrFlags, out paramFlags);
+        valueObject = context.m_AttributeComputation.TriggerObserve(CMethodGUIBase.eMGUIParams.__DDC__MethodGUI_DialogButton1_Enum__ParamValueAttr, global::Types.eOnOfflineIdx.Online, out attrFlags, out paramFlags);
         // The button value is read only while the flags mark it usable; otherwise the loop simply
         // polls again.
         if ((attrFlags & global::Types.tAttributeFlags.EXTENSIONS_OK) != 0)
@@ -3588,14 +3588,14 @@ namespace DeviceDriver.DDMethods
     private static int get_signed_value(CDDMethodContext context, uint id, uint member_id, ref uint value)
     {
       int val = 0;
-      int ret = get_unsigned_value(context, id, member_id, ref val);
+      int ret = get_signed_value(context, id, member_id, ref val);
       value = (uint)val;
       return (ret);
     }
     private static int get_signed_value(CDDMethodContext context, uint id, uint member_id, ref short value)
     {
       int val = 0;
-      int ret = get_unsigned_value(context, id, member_id, ref val);
+      int ret = get_signed_value(context, id, member_id, ref val);
       value = (short)(val&0xFFFF);
       return (ret);
     }

@@ -36,7 +36,7 @@ namespace Frame
         private byte[] _GetOdReply;
         private readonly BlockingCollection<Action> _Requests = new BlockingCollection<Action>();
 
-        private const int BusTime = 20;
+        private const int BusTime = 50;
 
         /// <summary>False while the bus is down: every request is then aborted.</summary>
         internal volatile bool Connected;

@@ -226,13 +226,32 @@ namespace Frame
             if (!done.WaitOne(60000)) Print(menu + ": no answer");
         }
 
+        /// <summary>
+        /// Runs a method and shows its dialog: while the dialog's button is visible, the prompt
+        /// is printed and the next input line presses the button.
+        /// </summary>
         private void Method(string name, eOnOfflineIdx idx)
         {
             int attr = AttributeOf(name, 3);
+            int visible = AttributeOf("__DDC_ADDONS.0.__DDC__METHODGUI_VISIBLEDIALOGELEMENTS", 6);
             ManualResetEvent done = new ManualResetEvent(false);
+            AutoResetEvent dialog = new AutoResetEvent(false);
+            tObserverCallBack observer = (value, attrFlags, paramFlags, a, status) =>
+            {
+                if ((System.Convert.ToInt32(((IAttrValueSingleValueBase)value).GetValueAnyType()) & 16 /* button 1 */) != 0) dialog.Set();
+            };
+            tAttributeFlags aFlags;
+            tParamFlags pFlags;
+            ((ISimpleObserve)_Driver).StartObserve(visible, eOnOfflineIdx.Online, observer, out aFlags, out pFlags);
             ((IControlManagement)_Driver).MethodMenuItemExecute(attr, idx, status => { Print("method " + name + ": " + status); done.Set(); });
-            // a method may ask questions: the frame's input answers them meanwhile
-            done.WaitOne();
+            while (WaitHandle.WaitAny(new WaitHandle[] { done, dialog }) == 1)
+            {
+                int prompt = AttributeOf("__DDC_ADDONS.0.__DDC__METHODGUI_PROMPTMESSAGE", 6);
+                Print("dialog (press enter): " + Show(((ISimpleObserve)_Driver).TriggerObserve(prompt, eOnOfflineIdx.Online, out aFlags, out pFlags)));
+                _Input.Take();
+                ((IControlManagement)_Driver).ValueMenuItemSetValue(AttributeOf("__DDC_ADDONS.0.__DDC__METHODGUI_DIALOGBUTTON1_ENUM", 6), eOnOfflineIdx.Online, (byte)2 /* activated */, null);
+            }
+            ((ISimpleObserve)_Driver).StopObserve(visible, eOnOfflineIdx.Online, observer);
         }
 
         private void DeviceValue(string[] f)

@@ -1,0 +1,59 @@
+using Types;
+using Xunit;
+
+namespace DeviceDriver.Tests
+{
+    /// <summary>
+    /// Menu scopes with their actions and device-description methods, run from the frame stand-in.
+    /// </summary>
+    public class MethodTests
+    {
+        private static FrameSession Online()
+        {
+            FrameSession s = new FrameSession();
+            Assert.True(StartTests.WaitValue(s, StartTests.IdentCheckResult, eOnOfflineIdx.Online, "1"));
+            return s;
+        }
+
+        [Fact]
+        public void Leaving_a_scope_runs_its_post_edit_actions()
+        {
+            using (FrameSession s = new FrameSession())
+            {
+                // the post-edit action of the local device type sets the amplifier device type
+                s.Run("set DTMOBJECTS.0.DEVICETYPE_LOCAL 1 off");
+                Assert.Contains("escSUCC", s.Run("enter DTMOBJECTS.0.DEVICETYPE_LOCAL off"));
+                Assert.Contains("escSUCC", s.Run("exit DTMOBJECTS.0.DEVICETYPE_LOCAL off"));
+                Assert.True(StartTests.WaitValue(s, "DISPLAYTB.0.AMPLIFIER_DEVICE_TYPE", eOnOfflineIdx.Offline, "55"));
+            }
+        }
+
+        [Fact]
+        public void Set_access_mode_grants_the_service_code_and_refuses_a_wrong_one()
+        {
+            using (FrameSession s = Online())
+            {
+                s.Run("set DISPLAYTB.0.HMIACCESSCODE 4685");
+                Assert.Contains("Succeeded", s.Run("method DTMOBJECTS.0.METHOD.SET_ACCESS_MODE"));
+                Assert.True(StartTests.WaitValue(s, "DISPLAYTB.0.HMISTATELOCKING", eOnOfflineIdx.Online, "2"));
+                Assert.True(StartTests.WaitValue(s, "DISPLAYTB.0.HMIACCESSCODE", eOnOfflineIdx.Online, "0"));
+                s.Run("set DISPLAYTB.0.HMIACCESSCODE 123");
+                s.Run("method DTMOBJECTS.0.METHOD.SET_ACCESS_MODE");
+                Assert.True(StartTests.WaitValue(s, "DISPLAYTB.0.HMISTATELOCKING", eOnOfflineIdx.Online, "0"));
+            }
+        }
+
+        [Fact]
+        public void Check_hardware_lock_aborts_on_a_locked_device()
+        {
+            using (FrameSession s = Online())
+            {
+                Assert.Contains("Succeeded", s.Run("method __RESOURCE_BLOCK_2.0.METHOD.CHECKHARDWARELOCK"));
+                s.Run("device __RESOURCE_BLOCK_2.0.WRITE_LOCK 02");
+                string answer = s.Run("method __RESOURCE_BLOCK_2.0.METHOD.CHECKHARDWARELOCK");
+                Assert.Contains("error: Hardwarelock is active", answer);
+                Assert.Contains("emesES_ABORTED", answer);
+            }
+        }
+    }
+}
