@@ -124,10 +124,14 @@ namespace DeviceDriver.AttributeComputation
 		internal uint CheckQueueLength()
 		{
 			uint result=0;
+			// Each queued attribute but the head is the successor link of another one.
 			for(int ONOFF = 0; ONOFF < 2; ONOFF++)
+			{
+				if(AttributeComputeListStart[ONOFF] != eAttributeIdx.noAttribute)	result++;
 				for(int i = 0; i < 6595; i++) {
 					if(AttributeComputeListQueue[ONOFF][i] != eAttributeIdx.noAttribute)	result++;
 				}
+			}
 
 			return(result);
 		}

@@ -292,7 +292,7 @@ namespace DeviceDriver.UpDownload
                         bool finished = false;
                         // The value sent to the device is the current offline value. String
                         // parameters are passed as text; all others go through GetValueAnyType.
-                        IAttributeValueBase currentOfflineValue = _AttributeComputation.AttributeGetValue(itemValueAttr, eOnOfflineIdx.eiOfflineValue);
+                        IAttributeValueBase currentOfflineValue = _AttributeComputation.AttributeGetValue(itemValueAttr, eOnOfflineIdx.Offline);
                         object txValue;
                         if (currentOfflineValue is CParamValueString)
                             txValue = ((CParamValueString)currentOfflineValue).GetValueString();

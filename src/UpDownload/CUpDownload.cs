@@ -98,8 +98,6 @@ namespace DeviceDriver.UpDownload
 		//			True if all went well.
 		internal bool PerformUploadFromDevice( bool CopyToOffline )
 		{
-			// Set before the early returns below, so on those paths the flag stays true.
-			_DeviceInteraction.UpDownloadActive = true;	// useful for several reasons (see CProducerConsumer for more details)
 			_UploadMode_CopyToOffline = CopyToOffline;
 
 
@@ -123,6 +121,8 @@ namespace DeviceDriver.UpDownload
 												" is not defined!");
 				return false;
 			}
+
+			_DeviceInteraction.UpDownloadActive = true;	// useful for several reasons (see CProducerConsumer for more details)
 
 			#region initiate observing on DeviceID
 

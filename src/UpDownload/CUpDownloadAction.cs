@@ -593,7 +593,6 @@ namespace DeviceDriver.UpDownload
 			enActionFinishedArrayIdx waitResult = (enActionFinishedArrayIdx)WaitHandle.WaitAny(_actionFinishedEvents);
 			if(waitResult == enActionFinishedArrayIdx.enFinished_Success)
 				flagResult = true;
-			flagResult = true;
 			return flagResult;
 		}
 

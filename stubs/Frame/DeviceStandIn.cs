@@ -3,7 +3,7 @@
 // subindex) from an in-memory object dictionary loaded from a data file (*.od), on a thread of
 // its own. What is written is stored; a request for an index it does not hold, a write to a
 // read-only object and a write of the wrong length are answered with an FMS error, and while the
-// bus is down every request is aborted.
+// bus is down every request is aborted. A block's actual mode follows its target mode.
 namespace Frame
 {
     using System;
@@ -37,6 +37,8 @@ namespace Frame
         private readonly BlockingCollection<Action> _Requests = new BlockingCollection<Action>();
 
         private const int BusTime = 50;
+        // MODE_BLK members: target and actual mode
+        private const uint ModeTarget = 1, ModeActual = 2;
 
         /// <summary>False while the bus is down: every request is then aborted.</summary>
         internal volatile bool Connected;
@@ -159,6 +161,8 @@ namespace Frame
             {
                 if (data.Length != obj.Members[sub - 1].Length) return false;
                 obj.Members[sub - 1] = (byte[])data.Clone();
+                // a block goes to the mode its target asks for: the actual mode follows
+                if (sub == ModeTarget && obj.Name.EndsWith(".MODE_BLK")) obj.Members[ModeActual - 1] = (byte[])data.Clone();
                 return true;
             }
             if (data.Length != obj.Members.Sum(m => m.Length)) return false;

@@ -79,9 +79,14 @@ namespace Frame
 
         #region ISDKUserInteraction
 
+        private string _LastProgress;
+
+        /// <summary>Prints the progress when it changes.</summary>
         public void ProgressBar(string moduleId, string label, short percent, bool visible)
         {
-            Print("progress: " + percent + "% " + label);
+            string progress = "progress: " + percent + "% " + label;
+            if (progress != _LastProgress) Print(progress);
+            _LastProgress = progress;
         }
 
         public void ErrorMessage(string moduleId, string text)
