@@ -20,6 +20,7 @@ namespace DeviceDriver.Persistency
     public class CPersistencySerialize
     {
         private DeviceTypePersistency m_DTP;
+        private string m_ReadError;
         internal DeviceTypePersistency PersistenceObject { get { return m_DTP; } }
 
         internal CPersistencySerialize()
@@ -34,8 +35,9 @@ namespace DeviceDriver.Persistency
             // Indices below the start are not saved.
             for (x = eParamIdx.idxParam___resource_block_2_0_LOCAL1_SIMULATION; (int) x < 1231; x++)
             {
-                // Only parameters whose kEVPersistent flag is clear are saved.
-                if (0 == (DevIntr.DevParameterGetFlags(x) & tParamFlags.kEVPersistent))
+                // Only device parameters are saved: local parameters carry is_NonPersistent
+                // (CDeviceInteraction.Tables.cs, "local").
+                if (0 == (DevIntr.DevParameterGetFlags(x) & tParamFlags.is_NonPersistent))
                 {
                     string Name = DevIntr.DevParameterGetName(x);
                     IParamValue ValueObj = DevIntr.DevParameterGetValue(x, eOnOfflineIdx.ccVoid);
@@ -69,8 +71,17 @@ namespace DeviceDriver.Persistency
         /// </summary>
         internal void ApplyPersistency(DeviceInteraction.CProducerConsumer DevIntr, AttributeComputation.CProducerConsumer AttrComp)
         {
+            // A document ReadPersistency refused leaves nothing to apply: it is reported and the
+            // compute thread is not touched.
+            if (m_DTP == null)
+            {
+                DevIntr.EmitError("Persistency refused: " + m_ReadError);
+                return;
+            }
             // stop compute thread to prevent mismatch of unit and values
 		    AttrComp.SuspendComputeThread();
+		    try
+		    {
 		
 		    int applykCount = 0;
 			for(int Idx=0; Idx < m_DTP.ParameterCollection.Count; Idx++)
@@ -109,7 +120,7 @@ namespace DeviceDriver.Persistency
 							DevIntr.DevParameterSetFlags(ParamIdx, tParamFlags.kEVAttrValueInFlashFilled);
 							AttrComp.ValueUpdate(ParamIdx, eOnOfflineIdx.ccVoid);
 					    } else
-						    EmitError(DevIntr,"Assign from Persistency failed: Persistency: " + Name +" Data: "+ persistValueBytes);
+						    EmitError(DevIntr,"Assign from Persistency failed: Persistency: " + Name +" Data: "+ ValueStr);
 
 				    } else
 					    EmitError(DevIntr,"Element of Persistency is not longer known as Parameter: " + Name);
@@ -121,8 +132,8 @@ namespace DeviceDriver.Persistency
 			}	// all persistency parameter evaluated
 			
 			// When fewer entries were applied than the parameter range has, some parameters kept
-			// their initial values. Each one is reported unless it is persistent or was just
-			// loaded.
+			// their initial values. Each one is reported unless it is a local (not saved)
+			// parameter or was just loaded.
 			if (applykCount < 1231) { // reset not persistent
 				// Waits one second so transactions already queued can come back before the flags
 				// are checked.
@@ -131,9 +142,9 @@ namespace DeviceDriver.Persistency
 				              (int)idx < 1231; idx++) { 
 					tParamFlags flags = DevIntr.DevParameterGetFlags(idx);
 					
-					bool persistent = 0 != (flags & tParamFlags.kEVPersistent);
+					bool local      = 0 != (flags & tParamFlags.is_NonPersistent);
 					bool loaded     = 0 != (flags & tParamFlags.kEVAttrValueInFlashFilled);
-					if (!loaded && !persistent) {
+					if (!loaded && !local) {
 						string Name = DevIntr.DevParameterGetName(idx);
 						if (! Name.EndsWith(".")) // parameter to be removed !
 							EmitError(DevIntr, "Parameter not in Persistency -- use initial value: " + Name);
@@ -173,14 +184,18 @@ namespace DeviceDriver.Persistency
             // The dataset has just been loaded, so it does not count as a user change.
             SetDatasetStateToUnmodified(DevIntr);
             
-		    // Always paired with the suspend at the top, but nothing catches an exception in
-		    // between, which would leave the thread suspended.
-		    AttrComp.ResumeComputeThread(); // just in case some background stuff is running (TLayer)
+		    }
+		    finally
+		    {
+		        // Paired with the suspend at the top, also when applying throws.
+		        AttrComp.ResumeComputeThread(); // just in case some background stuff is running (TLayer)
+		    }
 	    }
 	
 	    /// <summary>
-	    /// Assigns the saved bytes to a string parameter. Returns false for bit strings and for
-	    /// string types it does not know. Null bytes leave the value as it is and return true.
+	    /// Assigns the saved bytes to a string parameter as the text they hold (windows-1252, one
+	    /// character per byte). Returns false for bit strings and for string types it does not
+	    /// know. Null bytes leave the value as it is and return true.
 	    /// </summary>
 	    private bool Handle_StringVariable(byte[] persistValueBytes, IParamValue ValueObj) {
 		    bool bResult = true;
@@ -190,7 +205,7 @@ namespace DeviceDriver.Persistency
             }
                 // PackedAscii -- providing internal translation from string to intend 6bit ascii
 		    else if (ValueObj is CParamValueStringPackedAscii)
-			    ((CParamValueStringPackedAscii)ValueObj).AssignString(persistValueBytes.ToString());
+			    ((CParamValueStringPackedAscii)ValueObj).AssignString(Encoding.GetEncoding("windows-1252").GetString(persistValueBytes));
             else if (ValueObj is CParamValueStringAscii || ValueObj is IParamValueStringOctet)
             {
             	// ASCII and octet strings are decoded with the windows-1252 code page, one
@@ -200,7 +215,7 @@ namespace DeviceDriver.Persistency
             } else if (ValueObj is IParamValueStringBit)
 			    bResult = false;
 		    else if (ValueObj is CParamValueString)
-			    ((CParamValueString)ValueObj).AssignString(persistValueBytes.ToString());
+			    ((CParamValueString)ValueObj).AssignString(Encoding.GetEncoding("windows-1252").GetString(persistValueBytes));
             else
                 bResult = false;
 
@@ -228,28 +243,30 @@ namespace DeviceDriver.Persistency
 		#region persistency serialisation IO functions
         /// <summary>
         /// Reads the XML and checks it against CWDTPersistency.xsd in ProjectDataPath. DTDs are
-        /// prohibited and no external resolver is set. Any failure leaves m_DTP null and returns
-        /// false.
+        /// prohibited and no external resolver is set. Any failure (no schema, malformed or
+        /// schema-invalid XML) leaves m_DTP null, its text in m_ReadError, and returns false.
         /// </summary>
         internal bool ReadPersistency(string PersistenceData, String ProjectDataPath)
         {
             bool f = false;
             string exceptionText = string.Empty;
             bool result = true;
-            StringReader stringReader = new StringReader(PersistenceData);
-            XmlTextReader ReadXmlTextVal = new XmlTextReader(stringReader);
-            ReadXmlTextVal.DtdProcessing = DtdProcessing.Prohibit;
-            XmlValidatingReader r = new XmlValidatingReader(ReadXmlTextVal);
-            r.Schemas.Add(null, ProjectDataPath + @"\CWDTPersistency.xsd");
-            r.XmlResolver = null;
-
             XmlSerializer ser = new XmlSerializer(typeof(DeviceTypePersistency));
             try
             {
+                // Read through XmlReaderSettings: an XmlValidatingReader whose XmlResolver is null
+                // validates nothing under Mono. The schema set loads the schema itself.
+                XmlReaderSettings settings = new XmlReaderSettings();
+                settings.DtdProcessing = DtdProcessing.Prohibit;
+                settings.XmlResolver = null;
+                settings.ValidationType = ValidationType.Schema;
+                settings.Schemas.Add(null, ProjectDataPath + @"\CWDTPersistency.xsd");
+                XmlReader r = XmlReader.Create(new StringReader(PersistenceData), settings);
                 m_DTP = ser.Deserialize(r) as DeviceTypePersistency;
             } catch (Exception e) {
                 f = true;
-                exceptionText = e.Message;
+                // The serializer wraps the reader's error, which tells what is wrong.
+                exceptionText = e.InnerException == null ? e.Message : e.Message + " " + e.InnerException.Message;
             }
             if (f) //operation failed
             {
@@ -257,6 +274,7 @@ namespace DeviceDriver.Persistency
                 {
                     result = false;
                     m_DTP = null;
+                    m_ReadError = exceptionText;
 					log.Fatal("exception catched"+exceptionText);
                 }
                 catch(Exception inner) {
