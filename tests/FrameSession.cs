@@ -26,6 +26,20 @@ namespace DeviceDriver.Tests
 
         internal string Output { get { return _Output.ToString(); } }
 
+        /// <summary>A session whose driver has gone online and identified the device.</summary>
+        internal static FrameSession Online()
+        {
+            FrameSession s = new FrameSession();
+            Xunit.Assert.True(StartTests.WaitValue(s, StartTests.IdentCheckResult, global::Types.eOnOfflineIdx.Online, "1"));
+            return s;
+        }
+
+        /// <summary>The bytes the stand-in device holds for a parameter, as hex.</summary>
+        internal string DeviceHex(string name)
+        {
+            return BitConverter.ToString(Frame.Device.Find(name).Value.Whole).Replace("-", "");
+        }
+
         internal void Answer(string line) { _Answers.Add(line); }
 
         /// <summary>Runs a command and gives what it printed.</summary>

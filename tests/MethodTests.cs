@@ -8,13 +8,6 @@ namespace DeviceDriver.Tests
     /// </summary>
     public class MethodTests
     {
-        private static FrameSession Online()
-        {
-            FrameSession s = new FrameSession();
-            Assert.True(StartTests.WaitValue(s, StartTests.IdentCheckResult, eOnOfflineIdx.Online, "1"));
-            return s;
-        }
-
         [Fact]
         public void Leaving_a_scope_runs_its_post_edit_actions()
         {
@@ -31,7 +24,7 @@ namespace DeviceDriver.Tests
         [Fact]
         public void Set_access_mode_grants_the_service_code_and_refuses_a_wrong_one()
         {
-            using (FrameSession s = Online())
+            using (FrameSession s = FrameSession.Online())
             {
                 s.Run("set DISPLAYTB.0.HMIACCESSCODE 4685");
                 Assert.Contains("Succeeded", s.Run("method DTMOBJECTS.0.METHOD.SET_ACCESS_MODE"));
@@ -46,7 +39,7 @@ namespace DeviceDriver.Tests
         [Fact]
         public void Check_hardware_lock_aborts_on_a_locked_device()
         {
-            using (FrameSession s = Online())
+            using (FrameSession s = FrameSession.Online())
             {
                 Assert.Contains("Succeeded", s.Run("method __RESOURCE_BLOCK_2.0.METHOD.CHECKHARDWARELOCK"));
                 s.Run("device __RESOURCE_BLOCK_2.0.WRITE_LOCK 02");

@@ -13,24 +13,17 @@ namespace DeviceDriver.Tests
         private const string TagDesc = "__RESOURCE_BLOCK_2.0.TAG_DESC";   // octet string
         private const string Strategy = "__RESOURCE_BLOCK_2.0.STRATEGY";  // unsigned integer
 
-        private static FrameSession Online()
-        {
-            FrameSession s = new FrameSession();
-            Assert.True(StartTests.WaitValue(s, StartTests.IdentCheckResult, eOnOfflineIdx.Online, "1"));
-            return s;
-        }
-
         [Fact]
         public void Saved_offline_values_are_loaded_after_a_restart()
         {
             string file = Path.GetTempFileName();
-            using (FrameSession s = Online())
+            using (FrameSession s = FrameSession.Online())
             {
                 s.Run("set " + TagDesc + " pump A off");
                 s.Run("set " + Strategy + " 77 off");
                 Assert.Contains("saved", s.Run("save " + file));
             }
-            using (FrameSession s = Online())
+            using (FrameSession s = FrameSession.Online())
             {
                 Assert.Equal("1", StartTests.Value(s, Strategy, eOnOfflineIdx.Offline));
                 Assert.Contains("loaded", s.Run("load " + file));
@@ -48,7 +41,7 @@ namespace DeviceDriver.Tests
             File.WriteAllText(malformed, "<DeviceTypePersistency Version=\"0\"><Parameter Name=\"x\"");
             // well-formed, but the schema knows no Colour attribute
             File.WriteAllText(invalid, "<DeviceTypePersistency Version=\"0\"><Parameter Type=\"INTEGER\" Colour=\"red\" Name=\"" + Strategy + "\">0005</Parameter></DeviceTypePersistency>");
-            using (FrameSession s = Online())
+            using (FrameSession s = FrameSession.Online())
             {
                 Assert.Contains("error: Persistency refused", s.Run("load " + malformed));
                 Assert.Contains("error: Persistency refused", s.Run("load " + invalid));

@@ -1,4 +1,3 @@
-using System;
 using Types;
 using Xunit;
 
@@ -11,22 +10,10 @@ namespace DeviceDriver.Tests
     {
         private const string Locking = "DISPLAYTB.0.HMISTATELOCKING";
 
-        private static FrameSession Online()
-        {
-            FrameSession s = new FrameSession();
-            Assert.True(StartTests.WaitValue(s, StartTests.IdentCheckResult, eOnOfflineIdx.Online, "1"));
-            return s;
-        }
-
-        private static string DeviceHex(FrameSession s, string name)
-        {
-            return BitConverter.ToString(s.Frame.Device.Find(name).Value.Whole).Replace("-", "");
-        }
-
         [Fact]
         public void Upload_brings_the_device_values_into_the_offline_dataset()
         {
-            using (FrameSession s = Online())
+            using (FrameSession s = FrameSession.Online())
             {
                 s.Run("device " + Locking + " 02");
                 Assert.Equal("1", StartTests.Value(s, Locking, eOnOfflineIdx.Offline));
@@ -40,29 +27,29 @@ namespace DeviceDriver.Tests
         [Fact]
         public void Download_writes_the_offline_values_into_the_device()
         {
-            using (FrameSession s = Online())
+            using (FrameSession s = FrameSession.Online())
             {
                 s.Run("set " + Locking + " 2 off");
                 s.Run("set __RESOURCE_BLOCK_2.0.TAG_DESC pump off");
                 string answer = s.Run("download");
                 Assert.Contains("download: done", answer);
                 Assert.Contains("audit: Download started", answer);
-                Assert.Equal("02", DeviceHex(s, Locking));
-                Assert.StartsWith("70756D70", DeviceHex(s, "__RESOURCE_BLOCK_2.0.TAG_DESC"));
+                Assert.Equal("02", s.DeviceHex(Locking));
+                Assert.StartsWith("70756D70", s.DeviceHex("__RESOURCE_BLOCK_2.0.TAG_DESC"));
             }
         }
 
         [Fact]
         public void Download_to_a_locked_device_fails_and_writes_nothing()
         {
-            using (FrameSession s = Online())
+            using (FrameSession s = FrameSession.Online())
             {
                 s.Run("device __RESOURCE_BLOCK_2.0.WRITE_LOCK 02");
                 s.Run("set " + Locking + " 2 off");
                 string answer = s.Run("download");
                 Assert.Contains("error: Hardwarelock is active", answer);
                 Assert.Contains("download: failed", answer);
-                Assert.Equal("01", DeviceHex(s, Locking));
+                Assert.Equal("01", s.DeviceHex(Locking));
             }
         }
     }

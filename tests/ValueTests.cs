@@ -16,13 +16,6 @@ namespace DeviceDriver.Tests
         private const string DatasetState = "__DDC_ADDONS.0.__DDC__DATASETSTATE";
         private const string ScaleEu0 = "__ANALOG_INPUT_BLOCK.0.OUT_SCALE2_EU_0";
 
-        private static FrameSession Online()
-        {
-            FrameSession s = new FrameSession();
-            Assert.True(StartTests.WaitValue(s, StartTests.IdentCheckResult, eOnOfflineIdx.Online, "1"));
-            return s;
-        }
-
         private static bool WaitHandling(FrameSession s, string name, eOnOfflineIdx idx, eHandling expected)
         {
             DateTime end = DateTime.Now.AddSeconds(30);
@@ -34,15 +27,10 @@ namespace DeviceDriver.Tests
             return true;
         }
 
-        private static string DeviceHex(FrameSession s, string name)
-        {
-            return BitConverter.ToString(s.Frame.Device.Find(name).Value.Whole).Replace("-", "");
-        }
-
         [Fact]
         public void Observing_reads_parameters_of_different_types_from_the_device()
         {
-            using (FrameSession s = Online())
+            using (FrameSession s = FrameSession.Online())
             {
                 s.Run("device DISPLAYTB.0.HMIACCESSCODE 40490FDB");
                 s.Run("device __RESOURCE_BLOCK_2.0.TAG_DESC 70756D70" + new string('0', 56));
@@ -68,7 +56,7 @@ namespace DeviceDriver.Tests
         [Fact]
         public void Setting_a_value_online_writes_the_device_and_offline_only_the_offline_dataset()
         {
-            using (FrameSession s = Online())
+            using (FrameSession s = FrameSession.Online())
             {
                 // the scale is locked while the data set state is 0 and the display is locked (1 or 2)
                 s.Run("observe " + ScaleEu0 + " 2");
@@ -76,7 +64,7 @@ namespace DeviceDriver.Tests
                 s.Run("set " + DatasetState + " 0");
                 Assert.True(WaitHandling(s, ScaleEu0, eOnOfflineIdx.Online, eHandling.Read));
                 Assert.Contains("writtenToDevice", s.Run("set " + Locking + " 0"));
-                Assert.Equal("00", DeviceHex(s, Locking));
+                Assert.Equal("00", s.DeviceHex(Locking));
                 Assert.True(WaitHandling(s, ScaleEu0, eOnOfflineIdx.Online, eHandling.ReadWrite));
 
                 s.Run("set " + DatasetState + " 0 off");
@@ -85,7 +73,7 @@ namespace DeviceDriver.Tests
                 Assert.Equal(eHandling.ReadWrite, ((IAttrValueHandling)StartTests.Get(s, ScaleEu0, 2, eOnOfflineIdx.Online)).GetValue());
                 Assert.Equal("2", StartTests.Value(s, Locking, eOnOfflineIdx.Offline));
                 Assert.Equal("0", StartTests.Value(s, Locking, eOnOfflineIdx.Online));
-                Assert.Equal("00", DeviceHex(s, Locking));
+                Assert.Equal("00", s.DeviceHex(Locking));
                 Assert.Equal("1", StartTests.Value(s, "__DDC_ADDONS.0.__DDC__DATASETMODIFIED", eOnOfflineIdx.Offline));
             }
         }
@@ -93,7 +81,7 @@ namespace DeviceDriver.Tests
         [Fact]
         public void A_write_the_device_refuses_ends_in_the_error_flag()
         {
-            using (FrameSession s = Online())
+            using (FrameSession s = FrameSession.Online())
             {
                 // analog input block 3 is not in the device, so it holds none of its indexes
                 string answer = s.Run("set __ANALOG_INPUT_BLOCK.3.TAG_DESC x");
