@@ -105,6 +105,9 @@ namespace DeviceDriver
                                     break;
                                 }
                                 m_TInfo.Status = CTransactionInfo.eTransactionResultStatus.eTRS_error;
+                                // Nothing was received; the bytes of an earlier read must not be
+                                // taken as this one's.
+                                m_TInfo.receivedData = null;
                                 // An error text set earlier by the caller takes precedence over
                                 // one built from the service error.
                                 m_TInfo.ErrorMsg = m_ErrorInformation ?? CreateErrorInformation((CSDKFFFmsServiceError)m_CommData, out m_ResponseCode);

@@ -30,7 +30,7 @@ namespace Frame
 
         // FMS error class/code answered for an unknown object and for a refused write
         private const int ErrorClassAccess = 6, ErrorCodeObjectNonExistent = 7, ErrorCodeObjectAccessDenied = 2;
-        private const int ErrorClassOther = 8, ErrorCodeWrongLength = 1;
+        private const int ErrorClassOther = 8, ErrorCodeWrongLength = 1, ErrorCodeNoConnection = 2;
 
         private readonly Dictionary<uint, OdObject> _Od = new Dictionary<uint, OdObject>();
         private byte[] _GetOdReply;
@@ -109,6 +109,7 @@ namespace Frame
             if (!Connected)
             {
                 // the bus is down: the transaction is aborted, not answered
+                Fail(error, ErrorClassOther, ErrorCodeNoConnection);
                 status.Status = enumSDKAsyncStatus.enumSDKAsyncStatus_Aborted;
                 return;
             }
