@@ -16,15 +16,25 @@ namespace DeviceDriver.Tests
     internal sealed class FrameSession : IDisposable
     {
         private readonly StringWriter _Output = new StringWriter();
+        // the synchronized writers lock themselves: reads lock them too
+        private readonly TextWriter _SyncOutput;
+        private readonly TextWriter _SyncTrace;
         private readonly BlockingCollection<string> _Answers = new BlockingCollection<string>();
+        // the driver's trace lines (log4net stand-in -> CDebuggerLayer -> Trace)
+        private readonly StringWriter _Trace = new StringWriter();
+        private readonly System.Diagnostics.TraceListener _TraceListener;
         internal readonly Program Frame;
 
         internal FrameSession()
         {
-            Frame = new Program(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "device.od"), _Answers, TextWriter.Synchronized(_Output));
+            _SyncOutput = TextWriter.Synchronized(_Output);
+            _SyncTrace = TextWriter.Synchronized(_Trace);
+            _TraceListener = new System.Diagnostics.TextWriterTraceListener(_SyncTrace);
+            System.Diagnostics.Trace.Listeners.Add(_TraceListener);
+            Frame = new Program(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "device.od"), _Answers, _SyncOutput);
         }
 
-        internal string Output { get { return _Output.ToString(); } }
+        internal string Output { get { lock (_SyncOutput) return _Output.ToString(); } }
 
         /// <summary>A session whose driver has gone online and identified the device.</summary>
         internal static FrameSession Online()
@@ -53,8 +63,19 @@ namespace DeviceDriver.Tests
         /// <summary>Waits until the output holds the text.</summary>
         internal bool WaitFor(string text, int seconds = 60)
         {
+            return WaitIn(() => Output, text, seconds);
+        }
+
+        /// <summary>Waits until the driver's trace holds the text, e.g. a state change.</summary>
+        internal bool WaitForTrace(string text, int seconds = 60)
+        {
+            return WaitIn(() => { lock (_SyncTrace) return _Trace.ToString(); }, text, seconds);
+        }
+
+        private static bool WaitIn(Func<string> source, string text, int seconds)
+        {
             DateTime end = DateTime.Now.AddSeconds(seconds);
-            while (!Output.Contains(text))
+            while (!source().Contains(text))
             {
                 if (DateTime.Now > end) return false;
                 Thread.Sleep(50);
@@ -65,6 +86,7 @@ namespace DeviceDriver.Tests
         public void Dispose()
         {
             Frame.Execute("quit");
+            System.Diagnostics.Trace.Listeners.Remove(_TraceListener);
         }
     }
 }

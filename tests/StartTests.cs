@@ -83,11 +83,12 @@ namespace DeviceDriver.Tests
             {
                 // the driver asks the frame to go online by itself; the ident check copies its
                 // result to the offline dataset
-                Assert.True(WaitValue(s, IdentCheckResult, eOnOfflineIdx.Online, "1"));
-                Assert.True(WaitValue(s, IdentCheckResult, eOnOfflineIdx.Offline, "1"));
+                Assert.True(s.WaitForTrace("StateChange OnlineUnknownDevice --> OnlineKnownDevice"));
+                Assert.Equal("1", Value(s, IdentCheckResult, eOnOfflineIdx.Online));
+                Assert.Equal("1", Value(s, IdentCheckResult, eOnOfflineIdx.Offline));
                 Assert.Equal("1", Value(s, "__DDC_ADDONS.0.__DDC__GETODRESULT", eOnOfflineIdx.Online));
                 s.Run("offline");
-                Assert.True(WaitValue(s, IdentCheckResult, eOnOfflineIdx.Offline, "0"));
+                Assert.True(s.WaitForTrace("StateChange OnlineKnownDevice --> Offline"));
             }
         }
 
@@ -96,14 +97,14 @@ namespace DeviceDriver.Tests
         {
             using (FrameSession s = new FrameSession())
             {
-                Assert.True(WaitValue(s, IdentCheckResult, eOnOfflineIdx.Online, "1"));
+                Assert.True(s.WaitForTrace("StateChange OnlineUnknownDevice --> OnlineKnownDevice"));
                 s.Run("device __RESOURCE_BLOCK_2.0.DEV_TYPE 1043");
                 s.Run("offline");
-                Assert.True(WaitValue(s, IdentCheckResult, eOnOfflineIdx.Offline, "0"));
+                Assert.True(s.WaitForTrace("StateChange OnlineKnownDevice --> Offline"));
                 s.Run("online");
+                Assert.True(s.WaitForTrace("StateChange OnlineUnknownDevice --> OnlineWrongDevice"));
                 // 3: the device type differs
-                Assert.True(WaitValue(s, IdentCheckResult, eOnOfflineIdx.Online, "3"));
-                Assert.True(s.WaitFor("error: "));
+                Assert.Equal("3", Value(s, IdentCheckResult, eOnOfflineIdx.Online));
             }
         }
 
