@@ -77,7 +77,7 @@ namespace DeviceDriver.Tests
         }
 
         [Fact]
-        public void Going_online_identifies_the_device_and_going_offline_resets_the_result()
+        public void Going_online_identifies_the_device_and_going_offline_returns_to_offline()
         {
             using (FrameSession s = new FrameSession())
             {
