@@ -1,3 +1,4 @@
+using System.Threading.Tasks;
 using Types;
 using Xunit;
 
@@ -36,6 +37,24 @@ namespace DeviceDriver.Tests
                 Assert.Contains("audit: Download started", answer);
                 Assert.Equal("02", s.DeviceHex(Locking));
                 Assert.StartsWith("70756D70", s.DeviceHex("__RESOURCE_BLOCK_2.0.TAG_DESC"));
+            }
+        }
+
+        [Fact]
+        public void Download_cancelled_while_it_runs_fails_and_writes_no_further()
+        {
+            using (FrameSession s = FrameSession.Online())
+            {
+                s.Run("set " + Locking + " 2 off");
+                s.Run("set __RESOURCE_BLOCK_2.0.TAG_DESC pump off");
+                Task<string> download = Task.Run(() => s.Run("download"));
+                Assert.True(s.WaitFor("audit: __RESOURCE_BLOCK_2.0.TAG_DESC"));
+                s.Answer("cancel");
+                string answer = download.Result;
+                Assert.Contains("audit: Download finished (cancelled)", answer);
+                Assert.Contains("download: failed", answer);
+                Assert.StartsWith("70756D70", s.DeviceHex("__RESOURCE_BLOCK_2.0.TAG_DESC"));
+                Assert.Equal("01", s.DeviceHex(Locking));
             }
         }
 

@@ -101,10 +101,17 @@ namespace Frame
             _Requests.Add(() => Execute(status, request));
         }
 
+        /// <summary>Takes the bus down: what is pending is aborted before this returns.</summary>
+        internal void AbortPending()
+        {
+            Connected = false;
+            ManualResetEvent aborted = new ManualResetEvent(false);
+            _Requests.Add(() => aborted.Set());
+            aborted.WaitOne();
+        }
+
         private void Execute(ISDKAsyncStatus status, object request)
         {
-            // an H1 bus transaction takes milliseconds; the driver shows a read as pending meanwhile
-            Thread.Sleep(BusTime);
             ISDKFFFmsServiceError error = (ISDKFFFmsServiceError)request;
             if (!Connected)
             {
@@ -113,6 +120,8 @@ namespace Frame
                 status.Status = enumSDKAsyncStatus.enumSDKAsyncStatus_Aborted;
                 return;
             }
+            // an H1 bus transaction takes milliseconds; the driver shows a read as pending meanwhile
+            Thread.Sleep(BusTime);
             if (request is ISDKFFFmsGetOdRequest)
             {
                 ISDKFFFmsGetOdRequest getOd = (ISDKFFFmsGetOdRequest)request;

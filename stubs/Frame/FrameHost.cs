@@ -40,11 +40,38 @@ namespace Frame
             _FrameQueue.Add(action);
         }
 
+        /// <summary>
+        /// Asks the module until it lets go, then disconnects it, on the frame's thread: what was
+        /// posted before reaches it first, nothing after.
+        /// </summary>
+        internal void Disconnect()
+        {
+            ManualResetEvent done = new ManualResetEvent(false);
+            bool disconnected = false;
+            while (!disconnected)
+            {
+                done.Reset();
+                Post(() =>
+                {
+                    disconnected = Module.QueryDisconnect() == enumSDKQueryDisconnectResult.enumSDKQueryDisconnectResult_Disconnected;
+                    if (disconnected)
+                    {
+                        Module.Disconnect();
+                        Module = null;
+                    }
+                    done.Set();
+                });
+                done.WaitOne();
+                if (!disconnected) Thread.Sleep(500);
+            }
+        }
+
         /// <summary>Connects or disconnects the bus and tells the driver, on the frame's thread.</summary>
         internal void SetConnection(bool online)
         {
             Post(() =>
             {
+                if (Module == null) return;
                 if (online)
                 {
                     _Device.Connected = true;
@@ -53,7 +80,7 @@ namespace Frame
                 else
                 {
                     Module.OnConnectionStatusChange("bus", enumSDKConnectionState.enumSDKConnectionState_Disconnecting);
-                    _Device.Connected = false;
+                    _Device.AbortPending();
                     Module.OnConnectionStatusChange("bus", enumSDKConnectionState.enumSDKConnectionState_ConnectionDown);
                 }
             });

@@ -27,7 +27,7 @@ namespace Frame
   set NAME VALUE [off]                 set a variable's value
   enter MENU [off] | exit MENU [off]   enter or leave a menu scope
   method NAME [off]                    run a method
-  upload | download | cancel           upload from / download to the device, cancel either
+  upload | download | cancel           upload from / download to the device; cancel, typed while one runs, ends it
   save FILE | load FILE                persistent data of the offline dataset
   device NAME [HEX]                    show (or change) the value the device holds
   tloid NAME | tloname ID | attrid ID ATTR | kind ID | tlos | devicetype
@@ -39,13 +39,15 @@ namespace Frame
         private readonly FrameHost _Host;
         private readonly DeviceStandIn _Device;
         private readonly Dictionary<string, Tuple<int, eOnOfflineIdx, tObserverCallBack>> _Observers = new Dictionary<string, Tuple<int, eOnOfflineIdx, tObserverCallBack>>();
+        // lines typed while a transfer ran, carried out after it
+        private readonly Queue<string> _Held = new Queue<string>();
 
         internal Program(string odFile, BlockingCollection<string> input, TextWriter output)
         {
             _Input = input;
             _Out = output;
             _Device = new DeviceStandIn(odFile);
-            _Host = new FrameHost(_Device, output, () => _Input.Take());
+            _Host = new FrameHost(_Device, output, NextLine);
             _Driver = new CDeviceDriver();
             _Host.Module = _Driver;
             ((IDriverManagement)_Driver).StartDeviceDriver();
@@ -73,13 +75,19 @@ namespace Frame
             Program frame = new Program(odFile, input, Console.Out);
             reader.Start();
             frame.Print("driver started; type help for the commands");
-            while (frame.Execute(input.Take())) { }
+            while (frame.Execute(frame.NextLine())) { }
             return 0;
         }
 
         private void Print(string text)
         {
             lock (_Out) _Out.WriteLine(text);
+        }
+
+        /// <summary>The next input line; lines held during a transfer come first.</summary>
+        private string NextLine()
+        {
+            return _Held.Count > 0 ? _Held.Dequeue() : _Input.Take();
         }
 
         /// <summary>Carries out one command line; false after quit.</summary>
@@ -103,8 +111,8 @@ namespace Frame
                     case "enter": Scope(f[1], idx, true); break;
                     case "exit": Scope(f[1], idx, false); break;
                     case "method": Method(f[1], idx); break;
-                    case "upload": Print("upload: " + (((IDriverManagement)_Driver).PerformUploadFromDevice(true) ? "done" : "failed")); break;
-                    case "download": Print("download: " + (((IDriverManagement)_Driver).PerformDownloadToDevice() ? "done" : "failed")); break;
+                    case "upload": Transfer("upload", () => ((IDriverManagement)_Driver).PerformUploadFromDevice(true)); break;
+                    case "download": Transfer("download", () => ((IDriverManagement)_Driver).PerformDownloadToDevice()); break;
                     case "cancel": ((IDriverManagement)_Driver).CancelUpDownload(); break;
                     case "save":
                         File.WriteAllBytes(f[1], (byte[])((ISDKModule)_Driver).GetPersistentData());
@@ -136,14 +144,42 @@ namespace Frame
             return true;
         }
 
+        /// <summary>
+        /// Runs an upload or download on a thread of its own, as a frame does: a cancel typed
+        /// meanwhile reaches the driver at once, other lines are carried out after the transfer.
+        /// </summary>
+        private void Transfer(string name, Func<bool> job)
+        {
+            bool done = false;
+            Thread transfer = new Thread(() =>
+            {
+                try { done = job(); }
+                catch (Exception e) { Print("failed: " + e.Message); }
+            });
+            transfer.Start();
+            string line;
+            while (!transfer.Join(0))
+            {
+                if (!_Input.TryTake(out line, 100)) continue;
+                if (line.Trim() == "cancel") ((IDriverManagement)_Driver).CancelUpDownload();
+                else _Held.Enqueue(line);
+            }
+            Print(name + ": " + (done ? "done" : "failed"));
+        }
+
         private IAttributeIDTable Table { get { return _Driver; } }
+
+        private short TloOf(string name)
+        {
+            short tlo = Table.GetTLOId(name);
+            if (tlo == 0) throw new ArgumentException("unknown TLO " + name);
+            return tlo;
+        }
 
         /// <summary>The attribute id of a TLO's attribute (frame attribute number, 6 = value).</summary>
         private int AttributeOf(string name, short attr)
         {
-            short tlo = Table.GetTLOId(name);
-            if (tlo == 0) throw new ArgumentException("unknown TLO " + name);
-            return Table.GetTLOAttributeId(tlo, attr);
+            return Table.GetTLOAttributeId(TloOf(name), attr);
         }
 
         internal static string Show(IAttributeValueBase value)
@@ -202,8 +238,9 @@ namespace Frame
             {
                 Print("set " + f[1] + ": " + Show(v) + "  (" + flags + ")");
                 // the driver calls back while the value is edited and written, and once more at the
-                // end; a local parameter is not written to the device
-                if ((flags & (tParamFlags.onl_Edited | tParamFlags.active_writeCmd)) == 0 || (flags & tParamFlags.is_NonPersistent) != 0) done.Set();
+                // end; a local parameter is not written to the device, nor one the driver refuses to
+                if ((flags & (tParamFlags.onl_Edited | tParamFlags.active_writeCmd)) == 0
+                    || (flags & (tParamFlags.is_NonPersistent | tParamFlags.tParamFlags_noDeviceCommAllowed)) != 0) done.Set();
             });
             if (!done.WaitOne(30000)) Print("set " + f[1] + ": no answer");
         }
@@ -218,7 +255,7 @@ namespace Frame
 
         private void Scope(string menu, eOnOfflineIdx idx, bool enter)
         {
-            short tlo = Table.GetTLOId(menu);
+            short tlo = TloOf(menu);
             ManualResetEvent done = new ManualResetEvent(false);
             tChangeScopeCallback callback = status => { Print((enter ? "enter " : "exit ") + menu + ": " + status); done.Set(); };
             if (enter) ((IControlManagement)_Driver).AnyMenuItemEnterScope(tlo, idx, callback);
@@ -248,7 +285,7 @@ namespace Frame
             {
                 int prompt = AttributeOf("__DDC_ADDONS.0.__DDC__METHODGUI_PROMPTMESSAGE", 6);
                 Print("dialog (press enter): " + Show(((ISimpleObserve)_Driver).TriggerObserve(prompt, eOnOfflineIdx.Online, out aFlags, out pFlags)));
-                _Input.Take();
+                NextLine();
                 ((IControlManagement)_Driver).ValueMenuItemSetValue(AttributeOf("__DDC_ADDONS.0.__DDC__METHODGUI_DIALOGBUTTON1_ENUM", 6), eOnOfflineIdx.Online, (byte)2 /* activated */, null);
             }
             ((ISimpleObserve)_Driver).StopObserve(visible, eOnOfflineIdx.Online, observer);
@@ -284,9 +321,7 @@ namespace Frame
             foreach (Tuple<int, eOnOfflineIdx, tObserverCallBack> o in _Observers.Values)
                 ((ISimpleObserve)_Driver).StopObserve(o.Item1, o.Item2, o.Item3);
             _Observers.Clear();
-            while (((ISDKModule)_Driver).QueryDisconnect() != enumSDKQueryDisconnectResult.enumSDKQueryDisconnectResult_Disconnected)
-                Thread.Sleep(500);
-            ((ISDKModule)_Driver).Disconnect();
+            _Host.Disconnect();
             Print("driver disconnected");
         }
     }
