@@ -1048,8 +1048,10 @@ namespace DeviceDriver
                 if (_uiWaitIterations == 0 && log.IsWarnEnabled)
                     log.Info("QueryDisconnect is used the critical abort way over wait iterations");
 
-                m_AttributeComputation.StopAttributeComputation();
+                // The device interaction's thread reads the computation's SDK module when it
+                // starts, so it is stopped first.
                 m_DeviceInteraction.StopCDeviceInteraction();
+                m_AttributeComputation.StopAttributeComputation();
                 eCanDisconnect = m_SDKModule.ISDKModule.QueryDisconnect();
             }
 

@@ -41,7 +41,7 @@ namespace DeviceDriver.Tests
         }
 
         [Fact]
-        public void Download_cancelled_while_it_runs_fails_and_writes_no_further()
+        public async Task Download_cancelled_while_it_runs_fails_and_writes_no_further()
         {
             using (FrameSession s = FrameSession.Online())
             {
@@ -50,7 +50,7 @@ namespace DeviceDriver.Tests
                 Task<string> download = Task.Run(() => s.Run("download"));
                 Assert.True(s.WaitFor("audit: __RESOURCE_BLOCK_2.0.TAG_DESC"));
                 s.Answer("cancel");
-                string answer = download.Result;
+                string answer = await download;
                 Assert.Contains("audit: Download finished (cancelled)", answer);
                 Assert.Contains("download: failed", answer);
                 Assert.StartsWith("70756D70", s.DeviceHex("__RESOURCE_BLOCK_2.0.TAG_DESC"));
