@@ -1048,10 +1048,8 @@ namespace DeviceDriver
                 if (_uiWaitIterations == 0 && log.IsWarnEnabled)
                     log.Info("QueryDisconnect is used the critical abort way over wait iterations");
 
-                // The device interaction's thread reads the computation's SDK module when it
-                // starts, so it is stopped first.
-                m_DeviceInteraction.StopCDeviceInteraction();
                 m_AttributeComputation.StopAttributeComputation();
+                m_DeviceInteraction.StopCDeviceInteraction();
                 eCanDisconnect = m_SDKModule.ISDKModule.QueryDisconnect();
             }
 

@@ -58,6 +58,8 @@ namespace DeviceDriver.DeviceInteraction
         #region member variables specific to Compute-Thread
         private Thread hComputeThread;
         private AutoResetEvent hComputeThreadEvent;
+        // set once the thread has read the computation's SDK module, which a stop clears
+        private readonly ManualResetEvent hComputeThreadStarted = new ManualResetEvent(false);
         private volatile eMaintainThread MaintainComputeThread;
         private WaitHandle[] m_eventArray;
 
@@ -618,6 +620,7 @@ namespace DeviceDriver.DeviceInteraction
 
             using (log4net.ThreadContext.Stacks["NDC"].Push(m_AttributeComputation.SDKModule.DTMInstanceID))
             {
+                hComputeThreadStarted.Set();
                 simpleWaitTimerBegin = System.DateTime.Now;
                 for (;;)
                 {
@@ -873,6 +876,7 @@ namespace DeviceDriver.DeviceInteraction
             hComputeThread.Name = "DevDrvr[" + this.m_InstanceNo + "].ParamValue";
 
             hComputeThread.Start();
+            hComputeThreadStarted.WaitOne();
         }
 
         internal void StopComputeThread()
