@@ -169,6 +169,7 @@ namespace Frame
 
         private IAttributeIDTable Table { get { return _Driver; } }
 
+        /// <summary>The TLO id of a name; an unknown name is refused.</summary>
         private short TloOf(string name)
         {
             short tlo = Table.GetTLOId(name);
