@@ -45,9 +45,14 @@ namespace DeviceDriver.Tests
                 foreach (string name in new[] { "DISPLAYTB.0.HMIACCESSCODE", "__RESOURCE_BLOCK_2.0.TAG_DESC" })
                     ((ISimpleObserve)s.Frame.Driver).StartObserve(table.GetTLOAttributeId(table.GetTLOId(name), 6), eOnOfflineIdx.Online, observer, out a, out p);
                 DateTime end = DateTime.Now.AddSeconds(30);
-                while (!(seen.Contains("3.1415927") || seen.Contains("3.141593")) || !seen.Contains("pump"))
+                while (true)
                 {
-                    Assert.True(DateTime.Now < end, "observed: " + string.Join(" | ", seen));
+                    // the observer adds from the driver's thread
+                    lock (seen)
+                    {
+                        if ((seen.Contains("3.1415927") || seen.Contains("3.141593")) && seen.Contains("pump")) break;
+                        Assert.True(DateTime.Now < end, "observed: " + string.Join(" | ", seen));
+                    }
                     System.Threading.Thread.Sleep(100);
                 }
             }
