@@ -601,7 +601,7 @@ namespace DeviceDriver.AttributeComputation
             validity_attr = ((CAttrValueBoolean)(me.AttributeGetValue(attr, idx))
             );
             if (paraInt1.value == 0) validity_attr.value = true;
-            else validity_attr.value = true;
+            else validity_attr.value = false;
             // Busy is cleared before observers are informed, in the same order as elsewhere in
             // this class.
             me.AttributeDelFlags(attr, idx, tAttributeFlags.busy);
