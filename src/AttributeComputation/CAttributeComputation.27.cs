@@ -217,7 +217,7 @@ namespace DeviceDriver.AttributeComputation
             if(((DeviceDriver.Types.CAttrValueReal4)me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam_MidTB_0_PARAM80_AMPLIFIER_DEVICE_TYPE, idx)).value == 55f)
                 ((DeviceDriver.Types.CAttrValueBoolean)me.AttributeGetValue(attr, idx)).value = true;
             else
-                ((DeviceDriver.Types.CAttrValueBoolean)me.AttributeGetValue(attr, idx)).value = true;
+                ((DeviceDriver.Types.CAttrValueBoolean)me.AttributeGetValue(attr, idx)).value = false;
             me.AttributeDelFlags(attr, idx, tAttributeFlags.INVALID_attr);
             me.AttributeInformObservers(attr, idx);
         }
