@@ -421,9 +421,8 @@ namespace DeviceDriver.AttributeComputation
             EmitAttributeStatus(attr, OnOffl, "trigger_observe");
 
             attrflags = AttributeGetFlags(attr, OnOffl);
-            // The result always reports ReadAccessDenied and ParamFlagsValid, whatever the stored
-            // flags hold.
-            attrflags |= (global::Types.tAttributeFlags.idxReadAccessDenied | global::Types.tAttributeFlags.idxParamFlagsValid);
+            // The result always reports ParamFlagsValid, whatever the stored flags hold.
+            attrflags |= global::Types.tAttributeFlags.idxParamFlagsValid;
             paramflags = AttributeGetParamFlags(attr);
 
             global::Types.IAttributeValueBase res = AttributeGetValue(attr, OnOffl);
@@ -749,7 +748,7 @@ namespace DeviceDriver.AttributeComputation
                 Types.eParamIdx param = Types.CAttributeIdx.ValueAttrIdx2ParamIdx(attr);
                 Types.eAttributeIdx actiondefs = m_DeviceInteraction.DevParameterGetPostEditActionsIdx(param);
                 // Post-edit actions use a different end marker from pre-edit ones. For attributes
-                // that are not value attributes the callback is never called.
+                // that are not value attributes the callback reports SSTS_BAD_TLO_ID.
                 if (actiondefs != Types.eAttributeIdx.noAttribute && actiondefs != Types.eAttributeIdx.AttributeOffset_Lastcil_pre_edit_actions_attr)
                 {
                     m_ActionsComputation.EnqueueActionsForComputing(actiondefs, OnOffl, allowLockGUI, callback);
@@ -758,6 +757,10 @@ namespace DeviceDriver.AttributeComputation
                 {
                     callback(global::Types.eChangeScopeStatus.SSTS_SUCCESS);
                 }
+            }
+            else if (null != callback)
+            {
+                callback(global::Types.eChangeScopeStatus.SSTS_BAD_TLO_ID);
             }
         }
         /// <summary>trigger postceded methods for leaving edit with TLO delayed to allow GUI just to calculate an update value</summary>

@@ -47,8 +47,9 @@ namespace Types
         AttrNOk = eRequested, EXTENSIONS_OK = eRequested, VALID = eRequested,
 
         // Queued / new value: set with eRequested when a first observer queues the attribute (.41:226)
-        // and on a value attribute when a new value arrives (.42:571); cleared and reported like
-        // eRequested. Observers read it as "new value" (CMethodGUI.cs:212, CUpDownload.cs:84,503).
+        // and on a value attribute when a new value arrives (.42:571); cleared like eRequested and
+        // always reported to a new observer. Observers read it as "new value" (CMethodGUI.cs:212,
+        // CUpDownload.cs:84,503).
         eInComputationQueue = 0x10,
         att_is_computed = eInComputationQueue, idxReadAccessDenied = eInComputationQueue,
         AttrReadBuffered = eInComputationQueue, aNewValue = eInComputationQueue,
