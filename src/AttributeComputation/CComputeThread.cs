@@ -109,6 +109,7 @@ namespace DeviceDriver.AttributeComputation
 						// Held across the whole drain for both datasets, so Add calls on other
 						// threads wait until the lists are empty.
 						m_ComputationQueue.QueueLock();
+						try {
 						for(eOnOfflineIdx idx = 0; (int)idx < 2; idx++)	// do for ONLINE and OFFLINE
 						{
 							eAttributeIdx attrOut = m_ComputationQueue.DestructiveGetFirst(idx);
@@ -127,7 +128,9 @@ namespace DeviceDriver.AttributeComputation
 								attrOut = m_ComputationQueue.DestructiveGetNext(attrOut, idx);
 							}// end: while(AttributeOut != noAttribute)
 						}// end: for(...)
+						} finally {
 						m_ComputationQueue.QueueUnlock();
+						}
 					}
 
 					// each event consumes its own queue and all queues following it
