@@ -7,6 +7,6 @@ namespace DeviceDriver.AttributeIdTable
         /// </summary>
         internal const string STDMENU_NAME_UPLOAD = @"__DDC_ADDONS.0.__DDC__UPLOAD_MENU";
         internal const string STDMENU_NAME_DOWNLOAD = @"__DDC_ADDONS.0.__DDC__DOWNLOAD_MENU";
-        internal const string STDMENU_NAME_PRINT = @"__DDC_ADDONS.0.__DDC__UPLOAD_MENU";
+        internal const string STDMENU_NAME_PRINT = @"__DDC_ADDONS.0.__DDC__PRINT_MENU";
     }
 }
