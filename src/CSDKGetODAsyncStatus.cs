@@ -76,9 +76,8 @@ namespace DeviceDriver
             }
             set
             {
-                // Once a final state is reached, later assignments are ignored, but the switch
-                // below still runs on the kept state, so a second final assignment repeats the
-                // completion work and sets the event again.
+                // Once a final state is reached, later assignments are ignored and the completion
+                // work below is not repeated.
                 CDeviceDriver.Assert(
                     !(    ( m_Status == enumSDKAsyncStatus.enumSDKAsyncStatus_Canceled )
                        || ( m_Status == enumSDKAsyncStatus.enumSDKAsyncStatus_Finished )
@@ -91,6 +90,10 @@ namespace DeviceDriver
                         || ( m_Status == enumSDKAsyncStatus.enumSDKAsyncStatus_Aborted ) ))
                 {
                     m_Status = value;
+                }
+                else
+                {
+                    return;
                 }
             
                 switch (m_Status)
@@ -181,7 +184,7 @@ namespace DeviceDriver
 
         internal void RequestBreak()
         {
-            if ((Status != (enumSDKAsyncStatus.enumSDKAsyncStatus_Finished)) || (Status != (enumSDKAsyncStatus.enumSDKAsyncStatus_Aborted)))
+            if ((Status != (enumSDKAsyncStatus.enumSDKAsyncStatus_Finished)) && (Status != (enumSDKAsyncStatus.enumSDKAsyncStatus_Aborted)))
                 Status = (enumSDKAsyncStatus.enumSDKAsyncStatus_CancelRequested);
         }
 
