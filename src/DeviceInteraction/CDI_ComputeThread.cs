@@ -144,7 +144,7 @@ namespace DeviceDriver.DeviceInteraction
                     switch (lhsType)
                     {
                         case tParamType.tParamType_SignedInteger:
-                            lbRet = lhsSize >= l;
+                            lbRet = Convert.ToUInt32(rhsvalue) <= Int32.MaxValue && lhsSize >= RequiredSizeSigned(Convert.ToInt32(rhsvalue));
                             break;
                         case tParamType.tParamType_UnsignedInteger:
                         case tParamType.tParamType_TimeAttr:
