@@ -329,8 +329,21 @@ namespace DeviceDriver.DeviceInteraction {
 						Types.eOnOfflineIdx.Online);
 				}
 			} else {
-				// If post-write actions fail, the caller's callback is never invoked.
-				log.Error("PostWriteAction failed: this case is not handled");
+				// If post-write actions fail, the parameter is flagged with a value error and the
+				// caller's callback is still invoked.
+				log.Error("PostWriteAction failed");
+				TInfo.sendData = null;
+				eParamIdx paramIdx = CAttributeIdx.ValueAttrIdx2ParamIdx(TInfo.score.thisAttributeIdx);
+				DevParameterSetFlags(
+					paramIdx,
+					tParamFlags.eValueError);
+				if (TInfo.userCallback != null) {
+					TInfo.userCallback(
+						(IAttributeValueBase)DevParameterGetValue(paramIdx, Types.eOnOfflineIdx.Online),
+						DevParameterGetFlags(paramIdx),
+						(int)CAttributeIdx.ParamIdx2ValueAttrIdx(paramIdx),
+						Types.eOnOfflineIdx.Online);
+				}
 			}
 		}
 
