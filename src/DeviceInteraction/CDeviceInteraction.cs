@@ -263,7 +263,7 @@ namespace DeviceDriver.DeviceInteraction
 			// below zero is not checked here.
 			if (DevParameterGetRequiredCount (param, OnOffl) == 0)
 			{
-				if (OnOffl == eOnOfflineIdx.Online)
+				if (OnOffl == eOnOfflineIdx.Online && (DevParameterGetFlags (param) & tParamFlags.is_NonPersistent) == 0)
 				{
 					int reqListCount;
 					lock (DevParamRequiredList.SyncRoot)	// part of sync with producer-thread
@@ -281,8 +281,9 @@ namespace DeviceDriver.DeviceInteraction
 				}
 				else
 				{
-					// An offline parameter that is no longer required is marked dirty, so the next
-					// AddRequired clears the flag again and sends a fresh value update.
+					// An offline or non-persistent parameter that is no longer required is marked
+					// dirty, so the next AddRequired clears the flag again and sends a fresh value
+					// update.
 					tParamFlags add = (OnOffl == eOnOfflineIdx.Offline ? tParamFlags.offl_dirty : tParamFlags.onl_Dirty);
 					DevParameterSetFlags (param, add);
 				}
