@@ -82,8 +82,8 @@ namespace DeviceDriver.Types
         /// </summary>
         public override string GetValueString()
         {
-            // For a free-text value this gives the unknown enum name rather than the stored text.
-            return value.ToString();
+            // For a free-text value this gives the stored text rather than the unknown enum name.
+            return string_value ?? value.ToString();
         }
 
         /// <summary>
