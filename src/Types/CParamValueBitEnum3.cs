@@ -39,6 +39,7 @@ namespace DeviceDriver.Types
 			// mirrored.
 			byte[] b = BitConverter.GetBytes(this.value);
 			CParamValue.SetBitOrder(b, 0, ByteSize);
+			Array.Resize(ref b, ByteSize);
 			return b;
 		}
 
