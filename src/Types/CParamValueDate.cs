@@ -101,9 +101,8 @@ namespace DeviceDriver.Types
 			newvalue >>= 8;
 			YearsSince1900	= (Byte)(newvalue &  (uint)0xff);
 
-			// The parts go in the order year, month, day, while SetValueParts expects day, month,
-			// year, so day and year land in swapped bytes.
-			this.SetValueParts(YearsSince1900,Month, DayOfMonth);
+			// The parts go in the order day, month, year, as SetValueParts expects.
+			this.SetValueParts(DayOfMonth, Month, YearsSince1900);
 		}
 
         /// <summary>
@@ -130,8 +129,9 @@ namespace DeviceDriver.Types
 		/// <returns>The Value </returns>
 		public override ValueType GetValueAnyType()
         {
-            // The value here is a byte array, not a single number.
-            UInt32 v = Convert.ToUInt32(this.value) ;
+            // Packed as AssignDateTime(uint) unpacks it: day, month and years since 1900 from
+            // the low byte up.
+            UInt32 v = (UInt32)(this.value[0] | (this.value[1] << 8) | (this.value[2] << 16));
             return (ValueType)v;
         }
 
