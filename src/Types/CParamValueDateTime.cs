@@ -61,17 +61,17 @@ namespace DeviceDriver.Types
         public CParamValueDateTime(ulong data)
         {
 		    byte[] bytes = new byte[7];
-            // Splits the packed value into bytes with the least significant byte first.
-            bytes[6] = System.Convert.ToByte((data & 0xff000000000000) >> 48);
-            bytes[5] = System.Convert.ToByte((data & 0xff0000000000) >> 40);
-            bytes[4] = System.Convert.ToByte((data & 0xff00000000) >> 32);
+            // Splits the packed value into bytes with the most significant byte first.
+            bytes[0] = System.Convert.ToByte((data & 0xff000000000000) >> 48);
+            bytes[1] = System.Convert.ToByte((data & 0xff0000000000) >> 40);
+            bytes[2] = System.Convert.ToByte((data & 0xff00000000) >> 32);
             bytes[3] = System.Convert.ToByte((data & 0xff000000) >> 24);
-            bytes[2] = System.Convert.ToByte((data & 0xff0000) >> 16);
-            bytes[1] = System.Convert.ToByte((data & 0xff00) >> 8);
-            bytes[0] = System.Convert.ToByte((data & 0xff));
+            bytes[4] = System.Convert.ToByte((data & 0xff0000) >> 16);
+            bytes[5] = System.Convert.ToByte((data & 0xff00) >> 8);
+            bytes[6] = System.Convert.ToByte((data & 0xff));
     
-    		// Reuses the wire decoder, so bytes 0..1 are byte swapped; the low 16 bits of data end
-    		// up as milliseconds.
+    		// Reuses the wire decoder, so bytes 0..1 are byte swapped; the top 16 bits of the
+    		// 56 bit value end up as milliseconds.
     		int startIndex = 0;
 		    this.SetValueBytes(bytes, ref startIndex);
         }
