@@ -35,10 +35,12 @@ namespace DeviceDriver.Types
 		/// <returns>bytes</returns>
 		public byte[] GetValueBytes()
 		{
-			// A uint gives 4 bytes, and all 4 are reversed and returned, not ByteSize.
+			// A uint gives 4 bytes; after reordering the leading byte is dropped to leave 3.
 			byte[] b = BitConverter.GetBytes(this.value);
 			CParamValue.SetByteOrder(b);
-			return b;
+			byte[] r = new byte[3];
+			Array.Copy(b, 1, r, 0, 3);
+			return r;
 		}
 
 		/// <summary>
