@@ -45,8 +45,10 @@ namespace DeviceDriver.Types
 		/// <returns>bytes</returns>
 		public byte[] GetValueBytes()
 		{
-			// An int gives 4 bytes, and all 4 are reversed and returned, not ByteSize.
-			byte[] b = BitConverter.GetBytes(this.value);
+			// An int gives 4 bytes; only the 3 low-order bytes are kept and reordered.
+			byte[] all = BitConverter.GetBytes(this.value);
+			byte[] b = new byte[3];
+			Array.Copy(all, BitConverter.IsLittleEndian ? 0 : 1, b, 0, 3);
 			CParamValue.SetByteOrder(b);
 			return b;
 		}
