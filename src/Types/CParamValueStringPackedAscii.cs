@@ -78,8 +78,8 @@ namespace DeviceDriver.Types
 
 		public override	String	GetValueString ()
 								{
-									// Substrings the array's type name, not its contents.
-									return value.ToString ().Substring(0, realSize4Text);
+									// Returns the stored bytes as text.
+									return System.Text.Encoding.ASCII.GetString ( value, 0, realSize4Text );
 								}
 
 		new
