@@ -39,9 +39,11 @@ namespace DeviceDriver.Types
 
 		public			byte[]	GetValueBytes ()
 								{
-									// GetBytes on a uint yields four bytes, so this may not match
-									// ByteSize.
-									byte[]	valueBytes	= BitConverter.GetBytes ( value );
+									// GetBytes on a uint yields four bytes, so only the low three
+									// are kept to match ByteSize.
+									byte[]	allBytes	= BitConverter.GetBytes ( value );
+									byte[]	valueBytes	= new byte[3];
+									Array.Copy ( allBytes, BitConverter.IsLittleEndian ? 0 : 1, valueBytes, 0, 3 );
 									CParamValue.SetByteOrder ( valueBytes );
 									return valueBytes;
 								}
