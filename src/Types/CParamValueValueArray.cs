@@ -14,8 +14,10 @@ namespace DeviceDriver.Types
 
 		protected override void RefClone ()
 		{
-			// This is a shallow clone; the clone and the original share the element objects.
+			// Each element is cloned as well, so the clone and the original hold separate element objects.
 			Elements	= (CParamValue[])Elements.Clone ();
+			for ( int ElemIterator=0; ElemIterator<Elements.Length; ElemIterator++ )
+				Elements[ElemIterator]	= (CParamValue)Elements[ElemIterator].Clone ();
 			base.RefClone ();
 		}
 
@@ -89,9 +91,9 @@ namespace DeviceDriver.Types
 
 		public override	bool	SetValueBytes ( byte[] bytes, ref int StartIndex )
 		{
-			bool	Result	= true;
-			// A short buffer returns true without reading anything.
-			if ( (bytes.Length-StartIndex) >= this.ByteSize )
+			bool	Result	= (bytes.Length-StartIndex) >= this.ByteSize;
+			// A short buffer returns false without reading anything.
+			if ( Result )
 			{
 				int	arrayLength	= this.Elements.Length;
 				for ( uint i=0;
