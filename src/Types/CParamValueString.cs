@@ -97,9 +97,8 @@ public			byte[]	GetValue ()
 
 		public override	String	GetValueString ()
 								{
-									// This substrings the array's type name, not its contents, so
-									// a realSize4Text larger than that name throws.
-									return value.ToString ().Substring(0, realSize4Text);
+									// Returns the stored bytes as text.
+									return System.Text.Encoding.ASCII.GetString ( value, 0, realSize4Text );
 								}
 	}
 }
