@@ -1,7 +1,7 @@
 // Generated tables of CAttributeComputation: the constant part of every attribute, the parameters
 // each computation reads, their inverse, and the unit-relation condition functions. Written by a
 // script from the code itself:
-// - Attribute_const[attr]: one entry per eAttributeIdx slot (6595, CAttributeComputation.42.cs:87).
+// - Attribute_const[attr]: one entry per eAttributeIdx slot (6595, CAttributeComputation.LifecycleAndEntryPoints.cs:87).
 //   StartCompute is the StartCompute_<attr> function of the attribute (the AO block menu validity
 //   function named MENU1_EuH_AO_BLOCK_MENU belongs to MENU1_PrineDex_AO_BLOCK_MENU, the only AO
 //   block menu), for method definitions CDDMethod.DDMethod_<attr>.
@@ -13,9 +13,9 @@
 //   "no actions" markers are empty lists), unit relations CAttrValueStringId, ranges
 //   CAttrValueRange, limits the value class of their type; values from TypeAttrInitValue.
 //   Parameter values (3297 + eParamIdx) have no init value: StartAttributeComputation takes them
-//   from the parameters (.42:193-198); their StartCompute is StartComputeGeneric4ConstValue, which
+//   from the parameters (CAttributeComputation.LifecycleAndEntryPoints.cs:193-198); their StartCompute is StartComputeGeneric4ConstValue, which
 //   informs the observers when the parameter's value or flags change. Refresh relations start without a value: their functions
-//   read a missing value as "not yet run" (CAttributeComputation.2.cs). Methods, markers and the
+//   read a missing value as "not yet run" (../CAttributeComputation.DtmMenusAndMidTbRefresh.cs). Methods, markers and the
 //   unnamed slots have none either.
 //   Each line ends with the slot number (and the attribute name where the line does not show it).
 // - RequiredForCompute: the parameters each StartCompute function reads with DevParameterGetValue
@@ -39,7 +39,7 @@ namespace DeviceDriver.AttributeComputation
         {
             tRequiredForComputeSet noRequired = new tRequiredForComputeSet(-1, -1);
             tDependendAttributes noDependents = new tDependendAttributes(1, 0);
-            // init values shared by many attributes; every dataset gets its own clone (.42:159-160)
+            // init values shared by many attributes; every dataset gets its own clone (CAttributeComputation.LifecycleAndEntryPoints.cs:159-160)
             CAttributeValueBase validity = new CAttrValueBoolean(TypeAttrInitValue.cil_validity_attr);
             CAttributeValueBase handling = new CAttrValueHandling(TypeAttrInitValue.cil_handling_attr);
             CAttributeValueBase unitRelation = new CAttrValueStringId(TypeAttrInitValue.cil_unit_relation_attr);

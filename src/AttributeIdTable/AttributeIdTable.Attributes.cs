@@ -23,8 +23,8 @@
 //   706 class, 707 access type, 708 constant unit, 709 scaling factor, 6390 range). No edit
 //   actions: 251 = AttributeOffset_Lastcil_method_parameter_decls (pre-edit), 253 =
 //   AttributeOffset_Lastcil_pre_edit_actions_attr (post-edit), the markers
-//   CAttributeComputation.42.cs:679,753 test for; no read/write actions: -1 = noAttribute
-//   (CDeviceInteraction.2.cs:140 tests for it). The default range has no limits: 6345 =
+//   CAttributeComputation.LifecycleAndEntryPoints.cs:679,753 test for; no read/write actions: -1 = noAttribute
+//   (CDeviceInteraction.Transactions.cs:140 tests for it). The default range has no limits: 6345 =
 //   AttributeOffset_Lastcil_edit_format_attr. The slots are written as eAttributeIdx numbers, one
 //   line per TLO.
 // - StringIdTab: the strings behind string ids (CAttrValueStringId). The only id the tables use is

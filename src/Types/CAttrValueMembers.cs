@@ -28,7 +28,7 @@ namespace DeviceDriver.Types
             // of the resource block belong (ST_REV .. MANUFAC_ID) but do not point at them.
             // Rows 10 .. 2025: generated from the code; label 0x2BE and help 0x2BF are the shared default
             // label and help attributes (eAttributeIdx.AttributeDefault_cil_label_attr/_help_attr),
-            // reference: a record member's value attribute (CDeviceInteraction.2.cs cuts a record
+            // reference: a record member's value attribute (CDeviceInteraction.Transactions.cs cuts a record
             // reply into them), a block list entry's value or members attribute. Views have no
             // content in the code: their rows are the block's PARAM variables from the start.
             // 10 attrIdx___resource_block_2_0_cil_block_parameters_attr

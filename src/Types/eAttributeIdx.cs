@@ -43,7 +43,7 @@ namespace DeviceDriver.Types
         noAttribute = -1, // no attribute; negative, so CComputeThread stops at it (CComputeThread.cs:116)
 
         //* Block parameter lists (TLO order of the blocks 1..16; member names as in CAttrValueMembers.eMembersFirstIdx)
-        first_Attribute = 0, // first slot; loops over all attributes start here (CAttributeComputation.42.cs:136,242)
+        first_Attribute = 0, // first slot; loops over all attributes start here (CAttributeComputation.LifecycleAndEntryPoints.cs:136,242)
         attrIdx___resource_block_2_0_cil_block_parameters_attr = 0,
         attrIdx_MidTB_0_cil_block_parameters_attr = 1,
         attrIdx_SConTB_0_cil_block_parameters_attr = 2,
@@ -308,14 +308,14 @@ namespace DeviceDriver.Types
 
         //* Method parameter declarations: no DD method of this device takes parameters, so the kind has
         //* no slot of its own and ends here. The next slot is the "no pre-edit actions" list that
-        //* CAttributeComputation.42.cs:681,731 test for.
+        //* CAttributeComputation.LifecycleAndEntryPoints.cs:681,731 test for.
         AttributeOffset_Lastcil_method_parameter_decls = 251, // no pre-edit actions (empty action list)
 
         //* Pre-edit action lists (order of CAttrValueActions.eActionsFirstIdx)
         attrIdx___DDC_addons_0_MENU2___DDC__download_menu_cil_pre_edit_actions_attr = 252,
 
         //* Post-edit action lists; the first slot is the "no post-edit actions" list that
-        //* CAttributeComputation.42.cs:755,793 test for (order of CAttrValueActions.eActionsFirstIdx)
+        //* CAttributeComputation.LifecycleAndEntryPoints.cs:755,793 test for (order of CAttrValueActions.eActionsFirstIdx)
         AttributeOffset_Lastcil_pre_edit_actions_attr = 253, // no post-edit actions (empty action list)
         attrIdx_MidTB_0_PARAM11_HMIACCESSCODE_cil_post_edit_actions_attr = 254,
         attrIdx_SConTB_0_PARAM11_HMIACCESSCODE_cil_post_edit_actions_attr = 255,
@@ -335,7 +335,7 @@ namespace DeviceDriver.Types
         attrIdx_DisplayTB_0_PARAM43_AMPLIFIER_DEVICE_TYPE_cil_post_read_actions_attr = 267,
         attrIdx_TotTB_0_PARAM32_AMPLIFIER_DEVICE_TYPE_cil_post_read_actions_attr = 268,
 
-        //* Computed validity (TLO order); StartCompute_<name> in CAttributeComputation.27.cs
+        //* Computed validity (TLO order); StartCompute_<name> in CAttributeComputation.MenuValidityAndItems.cs
         attrIdx___analog_output_block_0_MENU1_PrineDex_AO_BLOCK_MENU_cil_validity_attr = 269,
         attrIdx_DTMObjects_0_MENU50_SpecialFctMenu_Menu_cil_validity_attr = 270,
         attrIdx_DTMObjects_0_MENU52_ServiceMenu_Menu_cil_validity_attr = 271,
@@ -1617,7 +1617,7 @@ namespace DeviceDriver.Types
 
         //* Members of records and views (order of CAttrValueMembers.eMembersFirstIdx: per block the four
         //* views, then the records). Every slot from the first one up to 1737 must hold a
-        //* CAttrValueMembers (loop in CAttributeComputation.42.cs:230).
+        //* CAttrValueMembers (loop in CAttributeComputation.LifecycleAndEntryPoints.cs:230).
         attrIdx___resource_block_2_0_PARAM_LIST1_VIEW_1_cil_members_attr = 1539,
         attrIdx___resource_block_2_0_PARAM_LIST2_VIEW_2_cil_members_attr = 1540,
         attrIdx___resource_block_2_0_PARAM_LIST3_VIEW_3_cil_members_attr = 1541,
@@ -1821,7 +1821,7 @@ namespace DeviceDriver.Types
         AttributeOffset_Lastcil_members_attr = 1737,
 
         //* Refresh relations (TLO 366..391); observed online from the first one up to 1764
-        //* (CAttributeComputation.42.cs:271-273)
+        //* (CAttributeComputation.LifecycleAndEntryPoints.cs:271-273)
         attrIdx_MidTB_0_REFRESH1_SYSUNITVOLFLOW_REFRESH_cil_refresh_relation_attr = 1738,
         attrIdx_MidTB_0_REFRESH2_SYSUNITMASSFLOW_REFRESH_cil_refresh_relation_attr = 1739,
         attrIdx_MidTB_0_REFRESH3_SYSUNITDENSITY_MID_REFRESH_cil_refresh_relation_attr = 1740,
@@ -3392,7 +3392,7 @@ namespace DeviceDriver.Types
         attrIdx_unnamed_3296 = 3296,
 
         //* Parameter values: attrIdx_<parameter>__ParamValueAttr = 3297 + eParamIdx.idxParam_<parameter>
-        //* (CAttributeComputation.42.cs:193-198, CAttributeIdx.cs). One per parameter, 1231 in all.
+        //* (CAttributeComputation.LifecycleAndEntryPoints.cs:193-198, CAttributeIdx.cs). One per parameter, 1231 in all.
         //* eATV_ElementValuesStart <= attr < eATV_ElementValuesEnd (CAttributeIdx.IsValueAttrIdx)
         eATV_ElementValuesStart = 3297,
         attrIdx___resource_block_2_0_LOCAL1_SIMULATION__ParamValueAttr = 3297, // eParamIdx 0

@@ -24,7 +24,7 @@ namespace SDKTYPELIBLib
     /// <summary>
     /// State of an asynchronous transaction. The driver spells it three ways: the
     /// enumSDKAsyncStatus_* names (CSDKGetODAsyncStatus.cs), the sdkAsync* names
-    /// (CSDKAsyncStatus.cs) and the SDK_ASYNC_STATUS_* names (Types/SOLRIVO_var.cs); the latter
+    /// (CSDKAsyncStatus.cs) and the SDK_ASYNC_STATUS_* names (Types/tParameter.cs); the latter
     /// two are aliases of the first. Each set is distinct within itself, as its switch needs.
     /// </summary>
     public enum enumSDKAsyncStatus

@@ -4,13 +4,13 @@ namespace Types
 {
     public enum eChangeScopeStatus
     {
-        // Done, or nothing to do (CAttributeComputation.42.cs:689,738; CDeviceInteraction.2.cs:143;
+        // Done, or nothing to do (CAttributeComputation.LifecycleAndEntryPoints.cs:689,738; CDeviceInteraction.Transactions.cs:143;
         // CActionsComputation.cs:217); tested by CUpDownloadAction.cs:855.
         SSTS_SUCCESS = 0,
         Success = SSTS_SUCCESS, enSuccess = SSTS_SUCCESS, escSUCC = SSTS_SUCCESS,
 
         // Not done: actions aborted (CActionsComputation.cs:217), not a value attribute
-        // (.42:697); counted as bad response (CDeviceInteraction.3.cs:27).
+        // (CAttributeComputation.LifecycleAndEntryPoints.cs:697); counted as bad response (CDeviceInteraction.CountingContinuationForwarder.cs:27).
         failed = 1,
         escERROR = failed, SSTS_BAD_TLO_ID = failed,
     }

@@ -8,11 +8,11 @@ namespace Types
     [Flags]
     public enum eHandling
     {
-        // No access; or-ed onto ReadOnly (CAttributeComputation.14.cs).
+        // No access; or-ed onto ReadOnly (CAttributeComputation.Ai1SimulateScaleHandling.cs).
         Invisible = 0x0,
 
-        // Read-only ((eHandling)1 in CAttributeComputation.7.cs; HANDLING_READ / READ beside
-        // HANDLING_READ|HANDLING_WRITE in .4 and READ|ECHO in CAttributeComputation.cs); the other
+        // Read-only ((eHandling)1 in CAttributeComputation.DisplayTbHmiHandling.cs; HANDLING_READ / READ beside
+        // HANDLING_READ|HANDLING_WRITE in CAttributeComputation.MidTbEccSensorHandling.cs and READ|ECHO in CAttributeComputation.cs); the other
         // spellings name the locked branch of the generated handling rule.
         Read = 0x1,
         READ = Read, HANDLING_READ = Read, ReadOnly = Read, READ_ONLY = Read, READONLY = Read,
@@ -23,11 +23,11 @@ namespace Types
         eITEM_HANDLING__DISABLE__NOHANDLINGAPPLICABLE = Read, DISPLAY_VALUE_WITH_NOT_DOWNLOADABLE = Read,
         maskedReadWrite = Read,
 
-        // Write bit (HANDLING_READ | HANDLING_WRITE in .4, READ | ECHO in CAttributeComputation.cs).
+        // Write bit (HANDLING_READ | HANDLING_WRITE in CAttributeComputation.MidTbEccSensorHandling.cs, READ | ECHO in CAttributeComputation.cs).
         Write = 0x2,
         HANDLING_WRITE = Write, ECHO = Write,
 
-        // Read/write ((eHandling)3 in .7); the other spellings name the editable branch of the
+        // Read/write ((eHandling)3 in CAttributeComputation.DisplayTbHmiHandling.cs); the other spellings name the editable branch of the
         // generated handling rule, and CIL_handling_r_w the initial handling (TypeAttrInitValue.cs:16).
         ReadWrite = Read | Write,
         READWRITE = ReadWrite, READ_WRITE = ReadWrite, eReadWrite = ReadWrite, eHandlingReadWrite = ReadWrite,

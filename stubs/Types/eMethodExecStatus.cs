@@ -6,7 +6,7 @@ namespace Types
     public enum eMethodExecStatus
     {
         // Finished: the DD method ran without exception (CDDMethodThread.cs:170), a dataset copy or
-        // refresh is done (CAttributeComputation.41.cs:364,371); tested by COnOfflineStatemachine.cs:308
+        // refresh is done (CAttributeComputation.ObserveAndDatasetHandlers.cs:364,371); tested by COnOfflineStatemachine.cs:308
         // and CUpDownloadAction.cs:868.
         emesES_FINISHED = 0,
         eMET_Success = emesES_FINISHED, eOk = emesES_FINISHED, Succeeded = emesES_FINISHED,

@@ -1,6 +1,6 @@
 // Stand-in for the frame's type library (global namespace Types): eOnOfflineIdx, the dataset an
 // attribute or parameter value belongs to. There are two, used as indexes 0 and 1 of per-dataset
-// arrays (tAttribute_var.cs:73,146,157,176; SOLRIVO_var.cs:345; CComputeThread.cs:112 walks 0..1).
+// arrays (tAttribute_var.cs:73,146,157,176; tParameter.cs:345; CComputeThread.cs:112 walks 0..1).
 // The generated code spells each dataset in many ways; every spelling the code uses is listed under
 // the dataset it stands for.
 namespace Types
@@ -8,7 +8,7 @@ namespace Types
     public enum eOnOfflineIdx
     {
         // Offline (project) dataset = 0: parallel unit-relation functions convert stored values when
-        // idx == Offline (.29:322, .31:35, .33:30, .35:46) and when idx == 0 (.30:100, .34:82), and
+        // idx == Offline (CAttributeComputation.RefreshRelations.cs:322, CAttributeComputation.DiagTotalizerUnitRelations.cs:35, CAttributeComputation.Ai1To2UnitRelations.cs:30, CAttributeComputation.Ai4Ao0UnitRelations.cs:46) and when idx == 0 (CAttributeComputation.MidSConUnitRelations.cs:100, CAttributeComputation.Ai2To4UnitRelations.cs:82), and
         // Destroy, their other branch, acts only online (CDeviceInteraction.cs:361).
         // ccVoid: persistency load/save (CPersistencySerialize.cs:41,92); efOnOfflineIdx_OnOff_is:
         // set value locally, never sent to the device, marks the dataset modified
@@ -21,8 +21,8 @@ namespace Types
 
         // Online (device) dataset = 1. A: read/write through the device only when online
         // (CDDMethod.cs:3937,4057); eON: requests the online state (CDelayedAttributeComputation.cs:120);
-        // eOL: refresh relations that re-read device values (../CAttributeComputation.2.cs:143, like
-        // Online in .29:23); eOO_Online: block instantiation found by GetOD (CGetODComputation.cs:250);
+        // eOL: refresh relations that re-read device values (../CAttributeComputation.DtmMenusAndMidTbRefresh.cs:143, like
+        // Online in CAttributeComputation.RefreshRelations.cs:23); eOO_Online: block instantiation found by GetOD (CGetODComputation.cs:250);
         // enDevice: scope, menu and methods of an up/download action (CUpDownloadAction.cs:310,343,435);
         // eiOfflineValue: per-variable upload observes it to read from the device and download sets
         // it to write to the device (CUpDownVarObserver.cs:241,301, answered by write flags :609-615).

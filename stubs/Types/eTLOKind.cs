@@ -10,18 +10,18 @@ namespace Types
 
         // Variable (TLO 417..1647): its pre/post-edit actions are TLO attributes 14/15
         // (TypesInternal.cs:10-11), which EnterScope/ExitScope read for TLOKNDREFERENCELIST
-        // (CAttributeComputation.42.cs:716-717,780-781); GetTLOName reads the value attribute of
+        // (CAttributeComputation.LifecycleAndEntryPoints.cs:716-717,780-781); GetTLOName reads the value attribute of
         // eTLOKindDeviceVariable (CDeviceDriver.cs:739-747).
         VARIABLE = 1,
         TLOKNDREFERENCELIST = VARIABLE, eTLOKindDeviceVariable = VARIABLE,
 
         // Menu (TLO 17..207): pre/post-edit actions at attributes 4/5 (TypesInternal.cs:21-22), read for
-        // TLOKNDPARAMLIST (.42:711-714,775-778); the frame's third kind with translated attribute ids
+        // TLOKNDPARAMLIST (CAttributeComputation.LifecycleAndEntryPoints.cs:711-714,775-778); the frame's third kind with translated attribute ids
         // (CDeviceDriver.cs:852).
         MENU = 2,
         TLOKNDPARAMLIST = MENU, eTLOKindVariableList = MENU,
 
-        // Method (TLO 208..223): no edit actions, success at once (.42:719-721,783-785); method
+        // Method (TLO 208..223): no edit actions, success at once (CAttributeComputation.LifecycleAndEntryPoints.cs:719-721,783-785); method
         // attribute ids (CDeviceDriver.cs:834).
         METHOD = 3,
         TLOKNDSINGLETLOREF = METHOD, eTLOKindMethod = METHOD,

@@ -10,18 +10,18 @@ namespace Types
     public enum tAttributeFlags
     {
         // Observer count > 0: set on the first StartObserve, cleared on the last StopObserve
-        // (CAttributeComputation.41.cs:195,255), tested by IsObserved and the status trace (.43).
+        // (CAttributeComputation.ObserveAndDatasetHandlers.cs:195,255), tested by IsObserved and the status trace (CAttributeComputation.TraceAndExplicitInterface.cs).
         eObserved = 0x1,
         observed = eObserved,
 
         // Value without computation: set at start-up for attributes that have no StartCompute
-        // (.42:144); such attributes are answered at once and never queued (.41:182,521,551).
+        // (CAttributeComputation.LifecycleAndEntryPoints.cs:144); such attributes are answered at once and never queued (CAttributeComputation.ObserveAndDatasetHandlers.cs:182,521,551).
         eConstant = 0x2,
         idxResultValid = eConstant, enLoaded = eConstant,
 
-        // Dirty / not (yet) computed: set when a required parameter changes (.41:499) or at
-        // start-up (.42:149); every StartCompute clears it last, before informing the observers
-        // ((tAttributeFlags)4 in .7, .34, .37, AttributeComputation.Generated.cs, ../CAttributeComputation.2.cs).
+        // Dirty / not (yet) computed: set when a required parameter changes (CAttributeComputation.ObserveAndDatasetHandlers.cs:499) or at
+        // start-up (CAttributeComputation.LifecycleAndEntryPoints.cs:149); every StartCompute clears it last, before informing the observers
+        // ((tAttributeFlags)4 in CAttributeComputation.DisplayTbHmiHandling.cs, CAttributeComputation.Ai2To4UnitRelations.cs, CAttributeComputation.EnumeratedMidTbSConTb.cs, AttributeComputation.Generated.cs, ../CAttributeComputation.DtmMenusAndMidTbRefresh.cs).
         // Observers treat it as "invalid / unavailable" (CActionsComputation.cs:225, CUpDownloadAction.cs:839).
         eDirty = 0x4,
         idxIsDirty = eDirty, dirty = eDirty, ATTRFLAGS_DIRTY = eDirty, DD_ATTRIBUTE_FLAGS_ISDIRTY = eDirty,
@@ -38,16 +38,16 @@ namespace Types
         FLG_UNKNOWN_HANDLING = eDirty, forceHandling = eDirty, notActive = eDirty,
         flgAttr_UpDownloadActive = eDirty, MOVED_ATTR_FLAG = eDirty,
 
-        // Requested: set just before the attribute is put in the computation queue (.41:226,527,557;
-        // .42:595 on a parameter-flags change); cleared after the observers were called
-        // (tAttribute_var.cs:101); always reported by TriggerObserve (.42:426) and to a new observer
+        // Requested: set just before the attribute is put in the computation queue (CAttributeComputation.ObserveAndDatasetHandlers.cs:226,527,557;
+        // CAttributeComputation.LifecycleAndEntryPoints.cs:595 on a parameter-flags change); cleared after the observers were called
+        // (tAttribute_var.cs:101); always reported by TriggerObserve (CAttributeComputation.LifecycleAndEntryPoints.cs:426) and to a new observer
         // (tAttribute_var.cs:121). Observers read it as "valid / ok".
         eRequested = 0x8,
         att_request_available = eRequested, idxParamFlagsValid = eRequested,
         AttrNOk = eRequested, EXTENSIONS_OK = eRequested, VALID = eRequested,
 
-        // Queued / new value: set with eRequested when a first observer queues the attribute (.41:226)
-        // and on a value attribute when a new value arrives (.42:571); cleared like eRequested and
+        // Queued / new value: set with eRequested when a first observer queues the attribute (CAttributeComputation.ObserveAndDatasetHandlers.cs:226)
+        // and on a value attribute when a new value arrives (CAttributeComputation.LifecycleAndEntryPoints.cs:571); cleared like eRequested and
         // always reported to a new observer. Observers read it as "new value" (CMethodGUI.cs:212,
         // CUpDownload.cs:84,503).
         eInComputationQueue = 0x10,
@@ -55,10 +55,10 @@ namespace Types
         AttrReadBuffered = eInComputationQueue, aNewValue = eInComputationQueue,
         attrFlagValueChanged = eInComputationQueue, attrFlagNotifCallback = eInComputationQueue,
 
-        // Value attribute that needs no initial computation (.42:200-212).
+        // Value attribute that needs no initial computation (CAttributeComputation.LifecycleAndEntryPoints.cs:200-212).
         idxReadOnly = 0x20,
 
-        // Only shown by the status trace (.43:49,51).
+        // Only shown by the status trace (CAttributeComputation.TraceAndExplicitInterface.cs:49,51).
         DependendFromValueAttributes = 0x40,
         DependendFromAttributes = 0x80,
 

@@ -9,8 +9,8 @@ namespace Types
     {
         // Item present / selectable: the generated list computations clear it on all items and set
         // it again on the items that apply ((tListItemFlags)(0x1) in AttributeComputation.Generated.cs,
-        // (tListItemFlags)1 in .37 and ../CAttributeComputation.2.cs); set on every item of a list
-        // without computation (.42:177); upload/download handles only items with bit 0x1
+        // (tListItemFlags)1 in CAttributeComputation.EnumeratedMidTbSConTb.cs and ../CAttributeComputation.DtmMenusAndMidTbRefresh.cs); set on every item of a list
+        // without computation (CAttributeComputation.LifecycleAndEntryPoints.cs:177); upload/download handles only items with bit 0x1
         // (CUpDownloadAction.cs:488); enumerator lookup takes only such items (CAttrValueEnumList.cs:58).
         lifPresent = 0x1,
         Enabled = lifPresent, Visible = lifPresent, eIsValid = lifPresent, idxItemValid = lifPresent,

@@ -1,5 +1,5 @@
 // Stand-in for the frame's type library (global namespace Types): tParamType, the value type of a
-// device parameter (tParameter.valueType, SOLRIVO_var.cs:194) and the base type an enumerated
+// device parameter (tParameter.valueType, tParameter.cs:194) and the base type an enumerated
 // attribute value reports (CAttrValueEnum*/BitEnum*.GetBaseType). 0 has no name: the base class
 // returns (tParamType)0 for "not implemented" (CAttrValueSingleValueBase.cs:53). The value types
 // are distinct labels of one switch (CDI_ComputeThread.cs:276-458).

@@ -1,7 +1,7 @@
 // Generated table of CAttrValueEnumList: allEnumerators_const, one (label, help, value) triple per
 // enumerator, in the runs of eEnumeratorsFirstIdx (14540 enumerators). Written by a script from the
 // code. Label and help are attribute ids (the label's CAttrValueStringId is read through them,
-// CAttributeComputation.30.cs:49); the code gives no texts, so all point to the shared defaults.
+// CAttributeComputation.MidSConUnitRelations.cs:49); the code gives no texts, so all point to the shared defaults.
 // Values: 0 .. n-1, except
 // - bit enumerations: bit n for item n (1, 2, 4, ...): the parameters the code casts to
 //   CAttrValueBitEnum* (MODE_BLK ACTUAL/PERMITTED, BLOCK_ERR, FEATURES), the other MODE_BLK members
@@ -12,7 +12,7 @@
 //   that GetItem_ItemNo finds a value among the enumerators;
 // - lists whose parameter the code (compute functions, DD methods) compares with values outside
 //   0 .. n-1 or sets to them: those values, filled up with the smallest unused ones. These are
-//   TOTASSIGN1..3 (1, 2, 4, 5, 7, 8; CAttributeComputation.39.cs), MANUFAC_ID (4533064, the ident
+//   TOTASSIGN1..3 (1, 2, 4, 5, 7, 8; CAttributeComputation.EnumeratedTotTbModesUnits.cs), MANUFAC_ID (4533064, the ident
 //   check, CDDMethod.cs:2038,4184) and GETODRESULT (1, 2, 6, 7; CGetODComputation.cs:42-45).
 namespace DeviceDriver.Types
 {

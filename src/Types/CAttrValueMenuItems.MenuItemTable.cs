@@ -12,7 +12,7 @@
 // - __DDC_ADDONS.0.__DDC__UPLOAD_MENU: the first 541 device variables (PARAM and CHAR) in TLO order.
 // Every item is a variable: name = TLO name, value = its value attribute, unit = its unit relation
 // (else the constant unit), label/help the shared defaults, no type attribute, no initial flags
-// (lists without computation get all items valid at start, CAttributeComputation.42.cs:170-183).
+// (lists without computation get all items valid at start, CAttributeComputation.LifecycleAndEntryPoints.cs:170-183).
 using Types;
 
 namespace DeviceDriver.Types
