@@ -17,7 +17,7 @@ namespace DeviceDriver.AttributeComputation
       global::Types.eOnOfflineIdx idx)
     {
       /*
-        <LIST NAME="PredMaintenanceGroup_Menu_cil_menu_items" DESC="Predictive maintenance menü //AP5829//">
+        <LIST NAME="PredMaintenanceGroup_Menu_cil_menu_items" DESC="Predictive maintenance menü">
           <ITEM NAME="DisplayTB" FLAGS="24" />
           <DISPLAY_INFO>
             <DISPLAY_TB_LIST_CONDITION_EQ_CONST LEFT="DisplayTB/HmiStateLocking" RIGHT="0" SUBLISTNAME="DisplayTB_Menu_cil_menu_read_only" />
@@ -353,7 +353,7 @@ namespace DeviceDriver.AttributeComputation
       global::Types.eOnOfflineIdx idx)
     {
       /*
-	    <LIST NAME="hmiBlock12_Menu_OFFLINE_cil_menu_items" DESC="Display configuration//AP5829//">
+	    <LIST NAME="hmiBlock12_Menu_OFFLINE_cil_menu_items" DESC="Display configuration">
           <ITEM NAME="DisplayTB" FLAGS="NONE" />
           <DISPLAY_INFO>
 	    	<LIST_ITEM_FLAGS ITEM_FROM="0" ITEM_TO="0" FLAGS="READONLY" />
@@ -410,7 +410,7 @@ namespace DeviceDriver.AttributeComputation
       global::Types.eOnOfflineIdx idx)
     {
       /*
-        <LIST NAME="Tot1Group_Menu_OFFLINE_cil_menu_items" DESC="Totalizer one//AP5829//">
+        <LIST NAME="Tot1Group_Menu_OFFLINE_cil_menu_items" DESC="Totalizer one">
 	   	  <ITEM NAME="TotGrpScope" />	  
           <DISPLAY_INFO>
           	<LIST_ITEM_FLAGS ITEM_FROM="0" ITEM_TO="0" FLAGS="READONLY" />
@@ -451,7 +451,7 @@ namespace DeviceDriver.AttributeComputation
       global::Types.eOnOfflineIdx idx)
     {
       /*
-      <LIST NAME="Tot2Group_Menu_OFFLINE_cil_menu_items" DESC="Totalizer two//AP5829//">
+      <LIST NAME="Tot2Group_Menu_OFFLINE_cil_menu_items" DESC="Totalizer two">
 		<ITEM NAME="TotGrpScope" />		  
       	<DISPLAY_INFO>
           	<LIST_ITEM_FLAGS ITEM_FROM="0" ITEM_TO="0" FLAGS="READONLY" />
@@ -491,7 +491,7 @@ namespace DeviceDriver.AttributeComputation
       global::Types.eOnOfflineIdx idx)
     {
       /*
-        <LIST NAME="Tot3Group_Menu_OFFLINE_cil_menu_items" DESC="Totalizer three//AP5829//">
+        <LIST NAME="Tot3Group_Menu_OFFLINE_cil_menu_items" DESC="Totalizer three">
       	  <ITEM NAME="TotGrpScope" />	  
           <DISPLAY_INFO>
           	<LIST_ITEM_FLAGS ITEM_FROM="0" ITEM_TO="0" FLAGS="READONLY" />
@@ -532,7 +532,7 @@ namespace DeviceDriver.AttributeComputation
       global::Types.eOnOfflineIdx idx)
     {
       /*
-        <LIST NAME="ProcessGroup_Menu_OFFLINE_cil_menu_items" DESC="Call up process menu//AP5829//">
+        <LIST NAME="ProcessGroup_Menu_OFFLINE_cil_menu_items" DESC="Call up process menu">
 	   	  <ITEM NAME="DisplayTB" FLAGS="24" />		  
           <DISPLAY_INFO>
 	    	<LIST_ITEM_FLAGS ITEM_FROM="0" ITEM_TO="1" FLAGS="READONLY" />		  
@@ -572,7 +572,7 @@ namespace DeviceDriver.AttributeComputation
       global::Types.eOnOfflineIdx idx)
     {
       /*
-        <LIST NAME="procParaBlock11_Menu_OFFLINE_cil_menu_items" DESC="Process data //AP5829//">
+        <LIST NAME="procParaBlock11_Menu_OFFLINE_cil_menu_items" DESC="Process data">
       	  <ITEM NAME="DisplayTB" FLAGS="NONE" />	  
           <DISPLAY_INFO>
           	<LIST_ITEM_FLAGS ITEM_FROM="0" ITEM_TO="0" FLAGS="READONLY" />
@@ -625,7 +625,7 @@ namespace DeviceDriver.AttributeComputation
       global::Types.eOnOfflineIdx idx)
     {
       /*
-	     <LIST NAME="sysParaBlock5_Menu_OFFLINE_cil_menu_items" DESC="System Parameters ´×//AP5829//">
+	     <LIST NAME="sysParaBlock5_Menu_OFFLINE_cil_menu_items" DESC="System Parameters ´×">
           <ITEM NAME="DisplayTB" FLAGS="NONE" />     
           <DISPLAY_INFO>
 	    	<LIST_ITEM_FLAGS ITEM_FROM="0" ITEM_TO="4" FLAGS="READONLY" />
@@ -662,7 +662,7 @@ namespace DeviceDriver.AttributeComputation
       global::Types.eOnOfflineIdx idx)
     {
       /*
-	     <LIST NAME="PredMaintenanceGroup_Menu_OFFLINE_cil_menu_items" DESC="Predictive maintenance menü //AP5829//">
+	     <LIST NAME="PredMaintenanceGroup_Menu_OFFLINE_cil_menu_items" DESC="Predictive maintenance menü">
           <ITEM NAME="DisplayTB" FLAGS="NONE" />
           <DISPLAY_INFO>
             <DISPLAY_TB_LIST_CONDITION_EQ_CONST LEFT="DisplayTB/HmiStateLocking" RIGHT="0" SUBLISTNAME="DisplayTB_Menu_cil_menu_read_only" />

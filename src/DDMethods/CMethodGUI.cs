@@ -174,11 +174,11 @@ namespace DeviceDriver.DDMethods {
             m_DDMethodThread = Thread.CurrentThread;
             // Hides the abort button first. This also writes Hidden to the attribute, so no
             // earlier Activated value can still be seen once observing starts.
-            IMethodGUI.ButtonBarAbort(eButtonStatus.Hidden); // (4367) hide abort button
+            IMethodGUI.ButtonBarAbort(eButtonStatus.Hidden); // hide abort button
             // Blocks for up to 10 s waiting for the first GUI status; if none arrives, the status
             // stays nonExisting and is reported below.
             StartObserveGUIStatus();
-            // (4367) implement ABORT button behaviour 
+            // implement ABORT button behaviour 
             if (m_AllowAbort)
                 StartObserveButtonBarAbort();
             // The object is still built and usable after this error is reported; callers get no
@@ -378,7 +378,7 @@ namespace DeviceDriver.DDMethods {
         /// set and reset the dialog message button in diferent ways
         /// </summary>
         /// <param name="status">button status</param>
-        void IMethodGUI.DialogButton1(eButtonStatus status) { // (4367)
+        void IMethodGUI.DialogButton1(eButtonStatus status) {
             tSetValueCallBack P = new tSetValueCallBack(cbDialogButtonMethod);
             byte dwDlgButtonStatus = (byte)status;
             // SetValue completes asynchronously; its callback signals m_SetValueEvent.
@@ -412,7 +412,7 @@ namespace DeviceDriver.DDMethods {
             tObserverCallBack cbP = new tObserverCallBack(myCallBackMethod);
             // Starts true and turns false only when the wait throws, typically through the abort
             // interrupt.
-            bool DialogButtonDisplayed = true; // (4367) distinguish between wait returned because Event or because an exception was raised during wait
+            bool DialogButtonDisplayed = true; // distinguish between wait returned because Event or because an exception was raised during wait
             try {
                 // start watching the diagog button status attribute
                 m_AttributeComputation.StartObserve(eMGUIParams.__DDC__MethodGUI_DialogButton1_Enum__ParamValueAttr, eOnOfflineIdx.Online, cbP);
@@ -432,7 +432,7 @@ namespace DeviceDriver.DDMethods {
             }
 
             // False means the wait was ended by an exception, not by the button.
-            return DialogButtonDisplayed; // (4367) changed to allow ABORT event from the user
+            return DialogButtonDisplayed; // changed to allow ABORT event from the user
         }
         #endregion
 
