@@ -2,7 +2,6 @@ using DeviceDriver.DeviceInteraction;
 namespace DeviceDriver.AttributeComputation
 {
 	using DeviceDriver.Types;
-	using SaveAttributes = global::Types;
 
 	public partial class CAttributeComputation : IAttributeComputationDirect_ForDDMethods
 	{
@@ -12,7 +11,7 @@ namespace DeviceDriver.AttributeComputation
 		/// offline results are computed independently. Always sets a value, clears MMIFromDev and
 		/// notifies observers, whatever branch is taken.
 		/// </summary>
-		private static void StartCompute_attrIdx___analog_input_block_3_PARAM9_SIMULATE1_SIMULATE_STATUS_cil_handling_attr(CAttributeComputation me, eAttributeIdx attr, SaveAttributes.eOnOfflineIdx idx)
+		private static void StartCompute_attrIdx___analog_input_block_3_PARAM9_SIMULATE1_SIMULATE_STATUS_cil_handling_attr(CAttributeComputation me, eAttributeIdx attr, global::Types.eOnOfflineIdx idx)
 		{
 			// Operator precedence decides this result: && binds tighter than ||, so the condition
 			// reads as (dataset state 0 OR (write lock 1 AND mode bit 128)) AND (HMI locking 1 or
@@ -28,15 +27,15 @@ namespace DeviceDriver.AttributeComputation
 			 || ((CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1
 			 )
 			{
-				((CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = SaveAttributes.eHandling.Off;
+				((CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.Off;
 			}
 			else
 			{
-				((CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = SaveAttributes.eHandling.Write;
+				((CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.Write;
 			}
 			// The flag is removed before observers are notified, so anything reacting to the
 			// notification already sees the state without MMIFromDev.
-			me.AttributeDelFlags(attr, idx, SaveAttributes.tAttributeFlags.MMIFromDev);
+			me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.MMIFromDev);
 			// Observers are told on every run, even when the handling value ends up unchanged.
 			me.AttributeInformObservers(attr, idx);
 		}
@@ -46,7 +45,7 @@ namespace DeviceDriver.AttributeComputation
 		/// SIMULATE_STATUS, so changing one of them without the other makes the two simulate fields
 		/// disagree.
 		/// </summary>
-		private static void StartCompute_attrIdx___analog_input_block_3_PARAM9_SIMULATE2_SIMULATE_VALUE_cil_handling_attr(CAttributeComputation me, eAttributeIdx attr, SaveAttributes.eOnOfflineIdx idx)
+		private static void StartCompute_attrIdx___analog_input_block_3_PARAM9_SIMULATE2_SIMULATE_VALUE_cil_handling_attr(CAttributeComputation me, eAttributeIdx attr, global::Types.eOnOfflineIdx idx)
 		{
 			if ( ( ((CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx)).value == 0
 			||  ( ((CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == 1
@@ -56,13 +55,13 @@ namespace DeviceDriver.AttributeComputation
 			 || ((CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1
 			 )
 			{
-				((CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = SaveAttributes.eHandling.Off;
+				((CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.Off;
 			}
 			else
 			{
-				((CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = SaveAttributes.eHandling.Write;
+				((CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.Write;
 			}
-			me.AttributeDelFlags(attr, idx, SaveAttributes.tAttributeFlags.MMIFromDev);
+			me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.MMIFromDev);
 			me.AttributeInformObservers(attr, idx);
 		}
 		
@@ -70,7 +69,7 @@ namespace DeviceDriver.AttributeComputation
 		/// Sets whether the simulate ENABLE_DISABLE field is editable. Unlike its neighbours, it is
 		/// first gated on a resource block error bit.
 		/// </summary>
-		private static void StartCompute_attrIdx___analog_input_block_3_PARAM9_SIMULATE5_ENABLE_DISABLE_cil_handling_attr(CAttributeComputation me, eAttributeIdx attr, SaveAttributes.eOnOfflineIdx idx)
+		private static void StartCompute_attrIdx___analog_input_block_3_PARAM9_SIMULATE5_ENABLE_DISABLE_cil_handling_attr(CAttributeComputation me, eAttributeIdx attr, global::Types.eOnOfflineIdx idx)
 		{
 			// Bit 8 (0x08) of the resource block's BLOCK_ERR decides whether the usual lock rule
 			// applies at all. When that bit is clear, this setting is always Write, even during a
@@ -89,18 +88,18 @@ namespace DeviceDriver.AttributeComputation
 				 || ((CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1
 				 )
 				{
-					((CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = SaveAttributes.eHandling.Off;
+					((CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.Off;
 				}
 				else
 				{
-					((CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = SaveAttributes.eHandling.Write;
+					((CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.Write;
 				}
 			}
 			else
 			{
-				((CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = SaveAttributes.eHandling.Write;
+				((CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.Write;
 			}
-			me.AttributeDelFlags(attr, idx, SaveAttributes.tAttributeFlags.MMIFromDev);
+			me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.MMIFromDev);
 			me.AttributeInformObservers(attr, idx);
 		}
 		
@@ -109,7 +108,7 @@ namespace DeviceDriver.AttributeComputation
 		/// download active 1, or HMI locking 1/2 combined with dataset state 0 or write lock 1 with
 		/// MODE_BLK actual bit 128 (0x80).
 		/// </summary>
-		private static void StartCompute_attrIdx___analog_input_block_3_PARAM10_XD_SCALE1_EU_100_cil_handling_attr(CAttributeComputation me, eAttributeIdx attr, SaveAttributes.eOnOfflineIdx idx)
+		private static void StartCompute_attrIdx___analog_input_block_3_PARAM10_XD_SCALE1_EU_100_cil_handling_attr(CAttributeComputation me, eAttributeIdx attr, global::Types.eOnOfflineIdx idx)
 		{
 			if ( ( ((CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx)).value == 0
 			||  ( ((CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == 1
@@ -119,13 +118,13 @@ namespace DeviceDriver.AttributeComputation
 			 || ((CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1
 			 )
 			{
-				((CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = SaveAttributes.eHandling.Off;
+				((CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.Off;
 			}
 			else
 			{
-				((CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = SaveAttributes.eHandling.Write;
+				((CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.Write;
 			}
-			me.AttributeDelFlags(attr, idx, SaveAttributes.tAttributeFlags.MMIFromDev);
+			me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.MMIFromDev);
 			me.AttributeInformObservers(attr, idx);
 		}
 		
@@ -133,7 +132,7 @@ namespace DeviceDriver.AttributeComputation
 		/// Sets whether XD_SCALE EU_0 is editable or locked. The rule is identical to EU_100, so
 		/// both ends of the scale lock and unlock together.
 		/// </summary>
-		private static void StartCompute_attrIdx___analog_input_block_3_PARAM10_XD_SCALE2_EU_0_cil_handling_attr(CAttributeComputation me, eAttributeIdx attr, SaveAttributes.eOnOfflineIdx idx)
+		private static void StartCompute_attrIdx___analog_input_block_3_PARAM10_XD_SCALE2_EU_0_cil_handling_attr(CAttributeComputation me, eAttributeIdx attr, global::Types.eOnOfflineIdx idx)
 		{
 			if ( ( ((CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx)).value == 0
 			||  ( ((CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == 1
@@ -143,20 +142,20 @@ namespace DeviceDriver.AttributeComputation
 			 || ((CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1
 			 )
 			{
-				((CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = SaveAttributes.eHandling.Off;
+				((CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.Off;
 			}
 			else
 			{
-				((CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = SaveAttributes.eHandling.Write;
+				((CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.Write;
 			}
-			me.AttributeDelFlags(attr, idx, SaveAttributes.tAttributeFlags.MMIFromDev);
+			me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.MMIFromDev);
 			me.AttributeInformObservers(attr, idx);
 		}
 		
 		/// <summary>
 		/// Sets whether XD_SCALE UNITS_INDEX is editable or locked, using the shared lock rule.
 		/// </summary>
-		private static void StartCompute_attrIdx___analog_input_block_3_PARAM10_XD_SCALE3_UNITS_INDEX_cil_handling_attr(CAttributeComputation me, eAttributeIdx attr, SaveAttributes.eOnOfflineIdx idx)
+		private static void StartCompute_attrIdx___analog_input_block_3_PARAM10_XD_SCALE3_UNITS_INDEX_cil_handling_attr(CAttributeComputation me, eAttributeIdx attr, global::Types.eOnOfflineIdx idx)
 		{
 			if ( ( ((CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx)).value == 0
 			||  ( ((CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == 1
@@ -166,20 +165,20 @@ namespace DeviceDriver.AttributeComputation
 			 || ((CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1
 			 )
 			{
-				((CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = SaveAttributes.eHandling.Off;
+				((CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.Off;
 			}
 			else
 			{
-				((CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = SaveAttributes.eHandling.Write;
+				((CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.Write;
 			}
-			me.AttributeDelFlags(attr, idx, SaveAttributes.tAttributeFlags.MMIFromDev);
+			me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.MMIFromDev);
 			me.AttributeInformObservers(attr, idx);
 		}
 		
 		/// <summary>
 		/// Sets whether XD_SCALE DECIMAL is editable or locked, using the shared lock rule.
 		/// </summary>
-		private static void StartCompute_attrIdx___analog_input_block_3_PARAM10_XD_SCALE4_DECIMAL_cil_handling_attr(CAttributeComputation me, eAttributeIdx attr, SaveAttributes.eOnOfflineIdx idx)
+		private static void StartCompute_attrIdx___analog_input_block_3_PARAM10_XD_SCALE4_DECIMAL_cil_handling_attr(CAttributeComputation me, eAttributeIdx attr, global::Types.eOnOfflineIdx idx)
 		{
 			if ( ( ((CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx)).value == 0
 			||  ( ((CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == 1
@@ -189,13 +188,13 @@ namespace DeviceDriver.AttributeComputation
 			 || ((CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1
 			 )
 			{
-				((CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = SaveAttributes.eHandling.Off;
+				((CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.Off;
 			}
 			else
 			{
-				((CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = SaveAttributes.eHandling.Write;
+				((CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.Write;
 			}
-			me.AttributeDelFlags(attr, idx, SaveAttributes.tAttributeFlags.MMIFromDev);
+			me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.MMIFromDev);
 			me.AttributeInformObservers(attr, idx);
 		}
 		
@@ -203,7 +202,7 @@ namespace DeviceDriver.AttributeComputation
 		/// Sets whether OUT_SCALE EU_100 is editable or locked. It uses the same rule as XD_SCALE,
 		/// so both scales always share one editable state.
 		/// </summary>
-		private static void StartCompute_attrIdx___analog_input_block_3_PARAM11_OUT_SCALE1_EU_100_cil_handling_attr(CAttributeComputation me, eAttributeIdx attr, SaveAttributes.eOnOfflineIdx idx)
+		private static void StartCompute_attrIdx___analog_input_block_3_PARAM11_OUT_SCALE1_EU_100_cil_handling_attr(CAttributeComputation me, eAttributeIdx attr, global::Types.eOnOfflineIdx idx)
 		{
 			if ( ( ((CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx)).value == 0
 			||  ( ((CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == 1
@@ -213,20 +212,20 @@ namespace DeviceDriver.AttributeComputation
 			 || ((CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1
 			 )
 			{
-				((CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = SaveAttributes.eHandling.Off;
+				((CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.Off;
 			}
 			else
 			{
-				((CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = SaveAttributes.eHandling.Write;
+				((CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.Write;
 			}
-			me.AttributeDelFlags(attr, idx, SaveAttributes.tAttributeFlags.MMIFromDev);
+			me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.MMIFromDev);
 			me.AttributeInformObservers(attr, idx);
 		}
 		
 		/// <summary>
 		/// Sets whether OUT_SCALE EU_0 is editable or locked, using the shared lock rule.
 		/// </summary>
-		private static void StartCompute_attrIdx___analog_input_block_3_PARAM11_OUT_SCALE2_EU_0_cil_handling_attr(CAttributeComputation me, eAttributeIdx attr, SaveAttributes.eOnOfflineIdx idx)
+		private static void StartCompute_attrIdx___analog_input_block_3_PARAM11_OUT_SCALE2_EU_0_cil_handling_attr(CAttributeComputation me, eAttributeIdx attr, global::Types.eOnOfflineIdx idx)
 		{
 			if ( ( ((CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx)).value == 0
 			||  ( ((CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == 1
@@ -236,20 +235,20 @@ namespace DeviceDriver.AttributeComputation
 			 || ((CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1
 			 )
 			{
-				((CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = SaveAttributes.eHandling.Off;
+				((CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.Off;
 			}
 			else
 			{
-				((CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = SaveAttributes.eHandling.Write;
+				((CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.Write;
 			}
-			me.AttributeDelFlags(attr, idx, SaveAttributes.tAttributeFlags.MMIFromDev);
+			me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.MMIFromDev);
 			me.AttributeInformObservers(attr, idx);
 		}
 		
 		/// <summary>
 		/// Sets whether OUT_SCALE UNITS_INDEX is editable or locked, using the shared lock rule.
 		/// </summary>
-		private static void StartCompute_attrIdx___analog_input_block_3_PARAM11_OUT_SCALE3_UNITS_INDEX_cil_handling_attr(CAttributeComputation me, eAttributeIdx attr, SaveAttributes.eOnOfflineIdx idx)
+		private static void StartCompute_attrIdx___analog_input_block_3_PARAM11_OUT_SCALE3_UNITS_INDEX_cil_handling_attr(CAttributeComputation me, eAttributeIdx attr, global::Types.eOnOfflineIdx idx)
 		{
 			if ( ( ((CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx)).value == 0
 			||  ( ((CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == 1
@@ -259,20 +258,20 @@ namespace DeviceDriver.AttributeComputation
 			 || ((CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1
 			 )
 			{
-				((CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = SaveAttributes.eHandling.Off;
+				((CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.Off;
 			}
 			else
 			{
-				((CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = SaveAttributes.eHandling.Write;
+				((CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.Write;
 			}
-			me.AttributeDelFlags(attr, idx, SaveAttributes.tAttributeFlags.MMIFromDev);
+			me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.MMIFromDev);
 			me.AttributeInformObservers(attr, idx);
 		}
 		
 		/// <summary>
 		/// Sets whether OUT_SCALE DECIMAL is editable or locked, using the shared lock rule.
 		/// </summary>
-		private static void StartCompute_attrIdx___analog_input_block_3_PARAM11_OUT_SCALE4_DECIMAL_cil_handling_attr(CAttributeComputation me, eAttributeIdx attr, SaveAttributes.eOnOfflineIdx idx)
+		private static void StartCompute_attrIdx___analog_input_block_3_PARAM11_OUT_SCALE4_DECIMAL_cil_handling_attr(CAttributeComputation me, eAttributeIdx attr, global::Types.eOnOfflineIdx idx)
 		{
 			if ( ( ((CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx)).value == 0
 			||  ( ((CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == 1
@@ -282,13 +281,13 @@ namespace DeviceDriver.AttributeComputation
 			 || ((CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1
 			 )
 			{
-				((CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = SaveAttributes.eHandling.Off;
+				((CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.Off;
 			}
 			else
 			{
-				((CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = SaveAttributes.eHandling.Write;
+				((CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.Write;
 			}
-			me.AttributeDelFlags(attr, idx, SaveAttributes.tAttributeFlags.MMIFromDev);
+			me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.MMIFromDev);
 			me.AttributeInformObservers(attr, idx);
 		}
 		
@@ -296,7 +295,7 @@ namespace DeviceDriver.AttributeComputation
 		/// Sets whether GRANT_DENY GRANT is editable or locked. The GRANT_DENY value itself is not
 		/// read, so this setting follows the same lock rule as everything else here.
 		/// </summary>
-		private static void StartCompute_attrIdx___analog_input_block_3_PARAM12_GRANT_DENY1_GRANT_cil_handling_attr(CAttributeComputation me, eAttributeIdx attr, SaveAttributes.eOnOfflineIdx idx)
+		private static void StartCompute_attrIdx___analog_input_block_3_PARAM12_GRANT_DENY1_GRANT_cil_handling_attr(CAttributeComputation me, eAttributeIdx attr, global::Types.eOnOfflineIdx idx)
 		{
 			if ( ( ((CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx)).value == 0
 			||  ( ((CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == 1
@@ -306,20 +305,20 @@ namespace DeviceDriver.AttributeComputation
 			 || ((CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1
 			 )
 			{
-				((CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = SaveAttributes.eHandling.Off;
+				((CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.Off;
 			}
 			else
 			{
-				((CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = SaveAttributes.eHandling.Write;
+				((CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.Write;
 			}
-			me.AttributeDelFlags(attr, idx, SaveAttributes.tAttributeFlags.MMIFromDev);
+			me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.MMIFromDev);
 			me.AttributeInformObservers(attr, idx);
 		}
 		
 		/// <summary>
 		/// Sets whether GRANT_DENY DENY is editable or locked, using the shared lock rule.
 		/// </summary>
-		private static void StartCompute_attrIdx___analog_input_block_3_PARAM12_GRANT_DENY2_DENY_cil_handling_attr(CAttributeComputation me, eAttributeIdx attr, SaveAttributes.eOnOfflineIdx idx)
+		private static void StartCompute_attrIdx___analog_input_block_3_PARAM12_GRANT_DENY2_DENY_cil_handling_attr(CAttributeComputation me, eAttributeIdx attr, global::Types.eOnOfflineIdx idx)
 		{
 			if ( ( ((CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx)).value == 0
 			||  ( ((CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == 1
@@ -329,13 +328,13 @@ namespace DeviceDriver.AttributeComputation
 			 || ((CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1
 			 )
 			{
-				((CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = SaveAttributes.eHandling.Off;
+				((CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.Off;
 			}
 			else
 			{
-				((CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = SaveAttributes.eHandling.Write;
+				((CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.Write;
 			}
-			me.AttributeDelFlags(attr, idx, SaveAttributes.tAttributeFlags.MMIFromDev);
+			me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.MMIFromDev);
 			me.AttributeInformObservers(attr, idx);
 		}
 	}

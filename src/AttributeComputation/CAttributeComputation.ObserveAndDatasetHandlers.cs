@@ -3,7 +3,6 @@ using System ;
 using System.Threading ;
 using DeviceDriver.Types ;
 using Types;
-using StringIdx = Types.eOnOfflineIdx;
 
 namespace DeviceDriver.AttributeComputation
 {
@@ -20,7 +19,7 @@ namespace DeviceDriver.AttributeComputation
 		/// Rebuilds the valid-item flags of this enumerated attribute from the PERMITTED bit mask:
 		/// bit n set makes list item n valid, so a mask of 5 validates items 0 and 2.
 		/// </summary>
-		private static void StartCompute_attrIdx___analog_output_block_0_PARAM5_MODE_BLK2_ACTUAL_enumerated(CAttributeComputation me, eAttributeIdx attr, StringIdx idx)
+		private static void StartCompute_attrIdx___analog_output_block_0_PARAM5_MODE_BLK2_ACTUAL_enumerated(CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx)
 		{
 			((CAttrValueListValueBase)(me.AttributeGetValue(attr, idx))).ResetItem_Flags(tListItemFlags.eIsValid) ;
 			// Each test reads the parameter again from the given dataset; bits above 128 are not
@@ -59,7 +58,7 @@ namespace DeviceDriver.AttributeComputation
 		/// Uses the same PERMITTED mask as the ACTUAL attribute, so both lists show the same valid
 		/// items for a dataset.
 		/// </summary>
-		private static void StartCompute_attrIdx___analog_output_block_0_PARAM5_MODE_BLK4_NORMAL_enumerated(CAttributeComputation me, eAttributeIdx attr, StringIdx idx)
+		private static void StartCompute_attrIdx___analog_output_block_0_PARAM5_MODE_BLK4_NORMAL_enumerated(CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx)
 		{
 			((CAttrValueListValueBase)(me.AttributeGetValue(attr, idx))).ResetItem_Flags(tListItemFlags.eIsValid) ;
 			if((((CAttrValueBitEnum1)(me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___analog_output_block_0_PARAM5_MODE_BLK3_PERMITTED, idx))).value 
@@ -94,7 +93,7 @@ namespace DeviceDriver.AttributeComputation
 		/// Constant attributes need no computation; clearing dirty and informing observers is all
 		/// that completes them.
 		/// </summary>
-		private static void StartComputeGeneric4ConstValue(CAttributeComputation me, eAttributeIdx attr, StringIdx OnOffl)
+		private static void StartComputeGeneric4ConstValue(CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx OnOffl)
 		{
 			if(isDebugEnabled)
 			{
@@ -107,7 +106,7 @@ namespace DeviceDriver.AttributeComputation
 			if(isDebugEnabled) log.Debug("StartComputeGeneric4ConstValue(): return()") ;	
 		}
 
-		private bool IsComputable(eAttributeIdx attr, StringIdx OnOffl) 
+		private bool IsComputable(eAttributeIdx attr, eOnOfflineIdx OnOffl) 
 		{
 			bool isComputable ;
 			if(isDebugEnabled)
@@ -138,7 +137,7 @@ namespace DeviceDriver.AttributeComputation
 		}
 
 		
-		private bool IsObserved(eAttributeIdx attr, StringIdx OnOffl) 
+		private bool IsObserved(eAttributeIdx attr, eOnOfflineIdx OnOffl) 
 		{
 			bool isObserved ;
 			if(isDebugEnabled)
@@ -153,7 +152,7 @@ namespace DeviceDriver.AttributeComputation
 		}
 
 		
-		private bool IsDirty(eAttributeIdx attr, StringIdx OnOffl) 
+		private bool IsDirty(eAttributeIdx attr, eOnOfflineIdx OnOffl) 
 		{
 			bool isDirty ;
 			if(isDebugEnabled)
@@ -167,7 +166,7 @@ namespace DeviceDriver.AttributeComputation
 			return(isDirty) ;
 		}
 
-		private void HandleStartObserve(eAttributeIdx attr, StringIdx OnOffl, tObserverCallBack observer)
+		private void HandleStartObserve(eAttributeIdx attr, eOnOfflineIdx OnOffl, tObserverCallBack observer)
 		{
 			if(isDebugEnabled)
 			{
@@ -238,7 +237,7 @@ namespace DeviceDriver.AttributeComputation
 			if(isDebugEnabled) log.Debug("HandleStartObserve(): return()") ;
 		}
 
-		private void HandleStopObserve(eAttributeIdx attr, StringIdx OnOffl, tObserverCallBack observer)
+		private void HandleStopObserve(eAttributeIdx attr, eOnOfflineIdx OnOffl, tObserverCallBack observer)
 		{
 			if(isDebugEnabled)
 			{
@@ -271,7 +270,7 @@ namespace DeviceDriver.AttributeComputation
 			if(isDebugEnabled) log.Debug("HandleStopObserve(): return()") ;
 		}
 
-		private void HandleSetValue(eAttributeIdx paramvalue_attr, StringIdx OnOffl, object newvalue, tSetValueCallBack callback)
+		private void HandleSetValue(eAttributeIdx paramvalue_attr, eOnOfflineIdx OnOffl, object newvalue, tSetValueCallBack callback)
 		{
 			if(isDebugEnabled)
 			{
@@ -284,7 +283,7 @@ namespace DeviceDriver.AttributeComputation
 			if(isDebugEnabled) log.Debug("HandleSetValue()") ;
 		}
 
-		private void HandleRefreshDataset(StringIdx dataset, tMethodExecCallBack callback)
+		private void HandleRefreshDataset(eOnOfflineIdx dataset, tMethodExecCallBack callback)
 		{
 			if(isDebugEnabled)
 			{
@@ -331,7 +330,7 @@ namespace DeviceDriver.AttributeComputation
 			if(isDebugEnabled) log.Debug("HandleRefreshDataset()") ;
 		}
 
-		private void HandleCopyDataset(StringIdx frDataset, StringIdx toDataset, tMethodExecCallBack callback)
+		private void HandleCopyDataset(eOnOfflineIdx frDataset, eOnOfflineIdx toDataset, tMethodExecCallBack callback)
 		{
 			if(isDebugEnabled)
 			{
@@ -347,7 +346,7 @@ namespace DeviceDriver.AttributeComputation
 			if(isDebugEnabled) log.Debug("HandleCopyDataset()") ;
 		}
 
-		private void WaitForFinishedTasksInAttrCompAndCall(tMethodExecCallBack callback, StringIdx toDataset)
+		private void WaitForFinishedTasksInAttrCompAndCall(tMethodExecCallBack callback, eOnOfflineIdx toDataset)
 		{
 			while(!(this as CProducerConsumer).IsThreadEmpty) Thread.Sleep(100) ;
 
@@ -369,7 +368,7 @@ namespace DeviceDriver.AttributeComputation
 			callback(eMethodExecStatus.eOk) ;
 		}
 
-		private byte[] DevParameterGetBytesValue(eParamIdx paramIdx, StringIdx dataset)
+		private byte[] DevParameterGetBytesValue(eParamIdx paramIdx, eOnOfflineIdx dataset)
 		{
 			IParamValue value = m_DeviceInteraction.DevParameterGetValue(paramIdx, dataset) ;
 			byte[] bytes = value.GetValueBytes() ;
@@ -391,8 +390,8 @@ namespace DeviceDriver.AttributeComputation
 		{
 			if(isDebugEnabled) log.Debug("HandleCopyDataset_Offline2Online") ;
 
-			StringIdx fromDataset = eOnOfflineIdx.eOffline ;
-			StringIdx toDataset = eOnOfflineIdx.eOnline ;
+			eOnOfflineIdx fromDataset = eOnOfflineIdx.eOffline ;
+			eOnOfflineIdx toDataset = eOnOfflineIdx.eOnline ;
 
 			for(eAttributeIdx attr = eAttributeIdx.first_Attribute ; (int)attr < 6595 ; attr++)
 			{
@@ -432,8 +431,8 @@ namespace DeviceDriver.AttributeComputation
 		{
 			if(isDebugEnabled) log.Debug("HandleCopyDataset_Online2Offline") ;
 
-			StringIdx fromDataset = eOnOfflineIdx.eOnline ;
-			StringIdx toDataset = eOnOfflineIdx.eOffline ;
+			eOnOfflineIdx fromDataset = eOnOfflineIdx.eOnline ;
+			eOnOfflineIdx toDataset = eOnOfflineIdx.eOffline ;
 
 			for(eAttributeIdx attr = eAttributeIdx.first_Attribute ; (int)attr < 6595 ; attr++)
 			{
@@ -483,7 +482,7 @@ namespace DeviceDriver.AttributeComputation
 		/// Marks every attribute derived from this parameter dirty; the slice Low..High of
 		/// DependendAttributes lists them.
 		/// </summary>
-		private void MarkDependendDirty(eParamIdx param, StringIdx OnOffl)
+		private void MarkDependendDirty(eParamIdx param, eOnOfflineIdx OnOffl)
 		{
 			if(isDebugEnabled)
 			{
@@ -515,7 +514,7 @@ namespace DeviceDriver.AttributeComputation
 	/// <see cref="eAttributeIdx"/>
 	/// <see cref="Types.eOnOfflineIdx"/>
 
-		internal void AttributeAddToComputationQueue(eAttributeIdx attr, StringIdx OnOffl)
+		internal void AttributeAddToComputationQueue(eAttributeIdx attr, eOnOfflineIdx OnOffl)
 		{
 			// Constant attributes are never queued; the assert reports such a call.
 			CDeviceDriver.Assert((AttributeGetFlags(attr, OnOffl)&tAttributeFlags.eConstant)==0,"Do not use constant attributes " +(object)attr+ " in Function 'AttributeAddToComputationQueue'", log);
@@ -546,7 +545,7 @@ namespace DeviceDriver.AttributeComputation
 	/// <see cref="eAttributeIdx"/>
 	/// <see cref="Types.eOnOfflineIdx"/>
 	/// </remarks>
-		internal void AttributeAddToComputationQueueWithoutCheck(eAttributeIdx attr, StringIdx OnOffl)
+		internal void AttributeAddToComputationQueueWithoutCheck(eAttributeIdx attr, eOnOfflineIdx OnOffl)
 		{
 			CDeviceDriver.Assert((AttributeGetFlags(attr, OnOffl)&tAttributeFlags.eConstant)==0,"Do not use constant attributes " +(object)attr+ " in Function 'AttributeAddToComputationQueueWithoutCheck'", log);
 
@@ -565,7 +564,7 @@ namespace DeviceDriver.AttributeComputation
 		/// Called as a parameter becomes available, so each dependent attribute's count moves
 		/// toward the number IsComputable compares against.
 		/// </summary>
-		private void IncNumAvailableRequiredInDependendAttributes(eParamIdx param, StringIdx OnOffl)
+		private void IncNumAvailableRequiredInDependendAttributes(eParamIdx param, eOnOfflineIdx OnOffl)
 		{
 			if(isDebugEnabled)
 			{
@@ -584,7 +583,7 @@ namespace DeviceDriver.AttributeComputation
 		}
 
 
-		private void DecNumAvailableRequiredInDependendAttributes(eParamIdx param, StringIdx OnOffl)
+		private void DecNumAvailableRequiredInDependendAttributes(eParamIdx param, eOnOfflineIdx OnOffl)
 		{
 			if(isDebugEnabled)
 			{
@@ -606,7 +605,7 @@ namespace DeviceDriver.AttributeComputation
 		/// Tries to queue every dependent attribute; AttributeAddToComputationQueue still filters
 		/// by observed and computable.
 		/// </summary>
-		private void MarkDependendComputable(eParamIdx param, StringIdx OnOffl)
+		private void MarkDependendComputable(eParamIdx param, eOnOfflineIdx OnOffl)
 		{
 			if(isDebugEnabled)
 			{
