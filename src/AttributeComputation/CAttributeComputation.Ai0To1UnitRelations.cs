@@ -217,16 +217,15 @@ namespace DeviceDriver.AttributeComputation
 		// the block values are left untouched.
 		ushort oldUnit = 0;
 		// The ref arguments here are matched by position against the callee's (newUnit, oldUnit)
-		// parameters. The change test below only needs the two values to differ, so it does not
-		// depend on which variable receives which unit.
+		// parameters.
 		ushort newUnit = 0;
 			//-----------------------------
 			//update xd_unit
 			//-----------------------------
 			StartCompute_attrIdx___analog_input_block_0_UNIT1___unit_ai_xd_cil_unit_relation_attr_cond(me, attr, idx, false
-					, ref oldUnit, ref newUnit);
+					, ref newUnit, ref oldUnit);
 			//update block attributes
-			if (newUnit != oldUnit && newUnit != 0)
+			if (oldUnit != newUnit && oldUnit != 0)
 			{
 				// Stored values are converted only for the online data set. For any other data set
 				// the cached values are discarded instead.
@@ -243,7 +242,7 @@ namespace DeviceDriver.AttributeComputation
 					double valTemp = Convert.ToDouble(((IAttrValueSingleValueBase)(IParamValue)me.AttributeGetValue(
 						Types.eAttributeIdx.attrIdx___analog_input_block_0_PARAM9_SIMULATE4_TRANSDUCER_VALUE__ParamValueAttr,
 						idx)).GetValueAnyType());
-					double valConvert = Types.CUnitConversion.UnitConversion(oldUnit, valTemp, newUnit);
+					double valConvert = Types.CUnitConversion.UnitConversion(newUnit, valTemp, oldUnit);
 				// Each value is read, converted and written back one at a time, so every read sees
 				// the value from before the write that follows it.
 				me.m_DeviceInteraction.SetValue(Types.eParamIdx.idxParam___analog_input_block_0_PARAM9_SIMULATE4_TRANSDUCER_VALUE, idx, valConvert, null);
@@ -251,19 +250,19 @@ namespace DeviceDriver.AttributeComputation
 					valTemp = Convert.ToDouble(((IAttrValueSingleValueBase)(IParamValue)me.AttributeGetValue(
 						Types.eAttributeIdx.attrIdx___analog_input_block_0_PARAM9_SIMULATE2_SIMULATE_VALUE__ParamValueAttr,
 						idx)).GetValueAnyType());
-					valConvert = Types.CUnitConversion.UnitConversion(oldUnit, valTemp, newUnit);
+					valConvert = Types.CUnitConversion.UnitConversion(newUnit, valTemp, oldUnit);
 				me.m_DeviceInteraction.SetValue(Types.eParamIdx.idxParam___analog_input_block_0_PARAM9_SIMULATE2_SIMULATE_VALUE, idx, valConvert, null);
 						//Start unit convert
 					valTemp = Convert.ToDouble(((IAttrValueSingleValueBase)(IParamValue)me.AttributeGetValue(
 						Types.eAttributeIdx.attrIdx___analog_input_block_0_PARAM10_XD_SCALE1_EU_100__ParamValueAttr,
 						idx)).GetValueAnyType());
-					valConvert = Types.CUnitConversion.UnitConversion(oldUnit, valTemp, newUnit);
+					valConvert = Types.CUnitConversion.UnitConversion(newUnit, valTemp, oldUnit);
 				me.m_DeviceInteraction.SetValue(Types.eParamIdx.idxParam___analog_input_block_0_PARAM10_XD_SCALE1_EU_100, idx, valConvert, null);
 						//Start unit convert
 					valTemp = Convert.ToDouble(((IAttrValueSingleValueBase)(IParamValue)me.AttributeGetValue(
 						Types.eAttributeIdx.attrIdx___analog_input_block_0_PARAM10_XD_SCALE2_EU_0__ParamValueAttr,
 						idx)).GetValueAnyType());
-					valConvert = Types.CUnitConversion.UnitConversion(oldUnit, valTemp, newUnit);
+					valConvert = Types.CUnitConversion.UnitConversion(newUnit, valTemp, oldUnit);
 				me.m_DeviceInteraction.SetValue(Types.eParamIdx.idxParam___analog_input_block_0_PARAM10_XD_SCALE2_EU_0, idx, valConvert, null);
 			}
 				}
@@ -468,9 +467,9 @@ namespace DeviceDriver.AttributeComputation
 			//update out_unit
 			//-----------------------------
 			StartCompute_attrIdx___analog_input_block_0_UNIT2___unit_ai_out_cil_unit_relation_attr_cond(me, attr, idx, false
-					, ref oldUnit, ref newUnit);
+					, ref newUnit, ref oldUnit);
 			//update block attributes
-			if (newUnit != oldUnit && newUnit != 0)
+			if (oldUnit != newUnit && oldUnit != 0)
 			{
 				// Only the online set holds live device values that can be converted and written
 				// back.
@@ -489,79 +488,79 @@ namespace DeviceDriver.AttributeComputation
 						idx)).GetValueAnyType());
 					// The same conversion is applied to every value tied to the output unit: the
 					// output, the scale ends, the low cutoff, the limits and the alarm values.
-					double valConvert = Types.CUnitConversion.UnitConversion(oldUnit, valTemp, newUnit);
+					double valConvert = Types.CUnitConversion.UnitConversion(newUnit, valTemp, oldUnit);
 				me.m_DeviceInteraction.SetValue(Types.eParamIdx.idxParam___analog_input_block_0_PARAM8_OUT2_VALUE, idx, valConvert, null);
 						//Start unit convert
 					valTemp = Convert.ToDouble(((IAttrValueSingleValueBase)(IParamValue)me.AttributeGetValue(
 						Types.eAttributeIdx.attrIdx___analog_input_block_0_PARAM11_OUT_SCALE1_EU_100__ParamValueAttr,
 						idx)).GetValueAnyType());
-					valConvert = Types.CUnitConversion.UnitConversion(oldUnit, valTemp, newUnit);
+					valConvert = Types.CUnitConversion.UnitConversion(newUnit, valTemp, oldUnit);
 				me.m_DeviceInteraction.SetValue(Types.eParamIdx.idxParam___analog_input_block_0_PARAM11_OUT_SCALE1_EU_100, idx, valConvert, null);
 						//Start unit convert
 					valTemp = Convert.ToDouble(((IAttrValueSingleValueBase)(IParamValue)me.AttributeGetValue(
 						Types.eAttributeIdx.attrIdx___analog_input_block_0_PARAM11_OUT_SCALE2_EU_0__ParamValueAttr,
 						idx)).GetValueAnyType());
-					valConvert = Types.CUnitConversion.UnitConversion(oldUnit, valTemp, newUnit);
+					valConvert = Types.CUnitConversion.UnitConversion(newUnit, valTemp, oldUnit);
 				me.m_DeviceInteraction.SetValue(Types.eParamIdx.idxParam___analog_input_block_0_PARAM11_OUT_SCALE2_EU_0, idx, valConvert, null);
 						//Start unit convert
 					valTemp = Convert.ToDouble(((IAttrValueSingleValueBase)(IParamValue)me.AttributeGetValue(
 						Types.eAttributeIdx.attrIdx___analog_input_block_0_PARAM17_LOW_CUT__ParamValueAttr,
 						idx)).GetValueAnyType());
-					valConvert = Types.CUnitConversion.UnitConversion(oldUnit, valTemp, newUnit);
+					valConvert = Types.CUnitConversion.UnitConversion(newUnit, valTemp, oldUnit);
 				me.m_DeviceInteraction.SetValue(Types.eParamIdx.idxParam___analog_input_block_0_PARAM17_LOW_CUT, idx, valConvert, null);
 						//Start unit convert
 					valTemp = Convert.ToDouble(((IAttrValueSingleValueBase)(IParamValue)me.AttributeGetValue(
 						Types.eAttributeIdx.attrIdx___analog_input_block_0_PARAM7_PV2_VALUE__ParamValueAttr,
 						idx)).GetValueAnyType());
-					valConvert = Types.CUnitConversion.UnitConversion(oldUnit, valTemp, newUnit);
+					valConvert = Types.CUnitConversion.UnitConversion(newUnit, valTemp, oldUnit);
 				me.m_DeviceInteraction.SetValue(Types.eParamIdx.idxParam___analog_input_block_0_PARAM7_PV2_VALUE, idx, valConvert, null);
 						//Start unit convert
 					valTemp = Convert.ToDouble(((IAttrValueSingleValueBase)(IParamValue)me.AttributeGetValue(
 						Types.eAttributeIdx.attrIdx___analog_input_block_0_PARAM26_HI_HI_LIM__ParamValueAttr,
 						idx)).GetValueAnyType());
-					valConvert = Types.CUnitConversion.UnitConversion(oldUnit, valTemp, newUnit);
+					valConvert = Types.CUnitConversion.UnitConversion(newUnit, valTemp, oldUnit);
 				me.m_DeviceInteraction.SetValue(Types.eParamIdx.idxParam___analog_input_block_0_PARAM26_HI_HI_LIM, idx, valConvert, null);
 						//Start unit convert
 					valTemp = Convert.ToDouble(((IAttrValueSingleValueBase)(IParamValue)me.AttributeGetValue(
 						Types.eAttributeIdx.attrIdx___analog_input_block_0_PARAM28_HI_LIM__ParamValueAttr,
 						idx)).GetValueAnyType());
-					valConvert = Types.CUnitConversion.UnitConversion(oldUnit, valTemp, newUnit);
+					valConvert = Types.CUnitConversion.UnitConversion(newUnit, valTemp, oldUnit);
 				me.m_DeviceInteraction.SetValue(Types.eParamIdx.idxParam___analog_input_block_0_PARAM28_HI_LIM, idx, valConvert, null);
 						//Start unit convert
 					valTemp = Convert.ToDouble(((IAttrValueSingleValueBase)(IParamValue)me.AttributeGetValue(
 						Types.eAttributeIdx.attrIdx___analog_input_block_0_PARAM30_LO_LIM__ParamValueAttr,
 						idx)).GetValueAnyType());
-					valConvert = Types.CUnitConversion.UnitConversion(oldUnit, valTemp, newUnit);
+					valConvert = Types.CUnitConversion.UnitConversion(newUnit, valTemp, oldUnit);
 				me.m_DeviceInteraction.SetValue(Types.eParamIdx.idxParam___analog_input_block_0_PARAM30_LO_LIM, idx, valConvert, null);
 						//Start unit convert
 					valTemp = Convert.ToDouble(((IAttrValueSingleValueBase)(IParamValue)me.AttributeGetValue(
 						Types.eAttributeIdx.attrIdx___analog_input_block_0_PARAM32_LO_LO_LIM__ParamValueAttr,
 						idx)).GetValueAnyType());
-					valConvert = Types.CUnitConversion.UnitConversion(oldUnit, valTemp, newUnit);
+					valConvert = Types.CUnitConversion.UnitConversion(newUnit, valTemp, oldUnit);
 				me.m_DeviceInteraction.SetValue(Types.eParamIdx.idxParam___analog_input_block_0_PARAM32_LO_LO_LIM, idx, valConvert, null);
 						//Start unit convert
 					valTemp = Convert.ToDouble(((IAttrValueSingleValueBase)(IParamValue)me.AttributeGetValue(
 						Types.eAttributeIdx.attrIdx___analog_input_block_0_PARAM33_HI_HI_ALM5_VALUE__ParamValueAttr,
 						idx)).GetValueAnyType());
-					valConvert = Types.CUnitConversion.UnitConversion(oldUnit, valTemp, newUnit);
+					valConvert = Types.CUnitConversion.UnitConversion(newUnit, valTemp, oldUnit);
 				me.m_DeviceInteraction.SetValue(Types.eParamIdx.idxParam___analog_input_block_0_PARAM33_HI_HI_ALM5_VALUE, idx, valConvert, null);
 						//Start unit convert
 					valTemp = Convert.ToDouble(((IAttrValueSingleValueBase)(IParamValue)me.AttributeGetValue(
 						Types.eAttributeIdx.attrIdx___analog_input_block_0_PARAM34_HI_ALM5_VALUE__ParamValueAttr,
 						idx)).GetValueAnyType());
-					valConvert = Types.CUnitConversion.UnitConversion(oldUnit, valTemp, newUnit);
+					valConvert = Types.CUnitConversion.UnitConversion(newUnit, valTemp, oldUnit);
 				me.m_DeviceInteraction.SetValue(Types.eParamIdx.idxParam___analog_input_block_0_PARAM34_HI_ALM5_VALUE, idx, valConvert, null);
 						//Start unit convert
 					valTemp = Convert.ToDouble(((IAttrValueSingleValueBase)(IParamValue)me.AttributeGetValue(
 						Types.eAttributeIdx.attrIdx___analog_input_block_0_PARAM35_LO_ALM5_VALUE__ParamValueAttr,
 						idx)).GetValueAnyType());
-					valConvert = Types.CUnitConversion.UnitConversion(oldUnit, valTemp, newUnit);
+					valConvert = Types.CUnitConversion.UnitConversion(newUnit, valTemp, oldUnit);
 				me.m_DeviceInteraction.SetValue(Types.eParamIdx.idxParam___analog_input_block_0_PARAM35_LO_ALM5_VALUE, idx, valConvert, null);
 						//Start unit convert
 					valTemp = Convert.ToDouble(((IAttrValueSingleValueBase)(IParamValue)me.AttributeGetValue(
 						Types.eAttributeIdx.attrIdx___analog_input_block_0_PARAM36_LO_LO_ALM5_VALUE__ParamValueAttr,
 						idx)).GetValueAnyType());
-					valConvert = Types.CUnitConversion.UnitConversion(oldUnit, valTemp, newUnit);
+					valConvert = Types.CUnitConversion.UnitConversion(newUnit, valTemp, oldUnit);
 				me.m_DeviceInteraction.SetValue(Types.eParamIdx.idxParam___analog_input_block_0_PARAM36_LO_LO_ALM5_VALUE, idx, valConvert, null);
 			}
 				}
@@ -726,9 +725,9 @@ namespace DeviceDriver.AttributeComputation
 			//update xd_unit
 			//-----------------------------
 			StartCompute_attrIdx___analog_input_block_1_UNIT1___unit_ai_xd_cil_unit_relation_attr_cond(me, attr, idx, false
-					, ref oldUnit, ref newUnit);
+					, ref newUnit, ref oldUnit);
 			//update block attributes
-			if (newUnit != oldUnit && newUnit != 0)
+			if (oldUnit != newUnit && oldUnit != 0)
 			{
 				if (idx == global::Types.eOnOfflineIdx.ONLINE_IDX)
 				{
@@ -745,25 +744,25 @@ namespace DeviceDriver.AttributeComputation
 						idx)).GetValueAnyType());
 					// Simulation values and scale ends are rescaled to the new unit one at a time,
 					// each read before its own write.
-					double valConvert = Types.CUnitConversion.UnitConversion(oldUnit, valTemp, newUnit);
+					double valConvert = Types.CUnitConversion.UnitConversion(newUnit, valTemp, oldUnit);
 				me.m_DeviceInteraction.SetValue(Types.eParamIdx.idxParam___analog_input_block_1_PARAM9_SIMULATE4_TRANSDUCER_VALUE, idx, valConvert, null);
 						//Start unit convert
 					valTemp = Convert.ToDouble(((IAttrValueSingleValueBase)(IParamValue)me.AttributeGetValue(
 						Types.eAttributeIdx.attrIdx___analog_input_block_1_PARAM9_SIMULATE2_SIMULATE_VALUE__ParamValueAttr,
 						idx)).GetValueAnyType());
-					valConvert = Types.CUnitConversion.UnitConversion(oldUnit, valTemp, newUnit);
+					valConvert = Types.CUnitConversion.UnitConversion(newUnit, valTemp, oldUnit);
 				me.m_DeviceInteraction.SetValue(Types.eParamIdx.idxParam___analog_input_block_1_PARAM9_SIMULATE2_SIMULATE_VALUE, idx, valConvert, null);
 						//Start unit convert
 					valTemp = Convert.ToDouble(((IAttrValueSingleValueBase)(IParamValue)me.AttributeGetValue(
 						Types.eAttributeIdx.attrIdx___analog_input_block_1_PARAM10_XD_SCALE1_EU_100__ParamValueAttr,
 						idx)).GetValueAnyType());
-					valConvert = Types.CUnitConversion.UnitConversion(oldUnit, valTemp, newUnit);
+					valConvert = Types.CUnitConversion.UnitConversion(newUnit, valTemp, oldUnit);
 				me.m_DeviceInteraction.SetValue(Types.eParamIdx.idxParam___analog_input_block_1_PARAM10_XD_SCALE1_EU_100, idx, valConvert, null);
 						//Start unit convert
 					valTemp = Convert.ToDouble(((IAttrValueSingleValueBase)(IParamValue)me.AttributeGetValue(
 						Types.eAttributeIdx.attrIdx___analog_input_block_1_PARAM10_XD_SCALE2_EU_0__ParamValueAttr,
 						idx)).GetValueAnyType());
-					valConvert = Types.CUnitConversion.UnitConversion(oldUnit, valTemp, newUnit);
+					valConvert = Types.CUnitConversion.UnitConversion(newUnit, valTemp, oldUnit);
 				me.m_DeviceInteraction.SetValue(Types.eParamIdx.idxParam___analog_input_block_1_PARAM10_XD_SCALE2_EU_0, idx, valConvert, null);
 			}
 				}

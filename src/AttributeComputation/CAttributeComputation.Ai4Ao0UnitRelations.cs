@@ -31,12 +31,12 @@ namespace DeviceDriver.AttributeComputation
             ushort newUnitId = 0;
             // Passing false for informObserver stops the cond method from clearing the dirty flag
             // and notifying; that happens once at the end of this method.
-            StartCompute_attrIdx___analog_input_block_4_UNIT2___unit_ai_out_cil_unit_relation_attr_cond(me, attr, idx, false, ref oldUnitId, ref newUnitId);
+            StartCompute_attrIdx___analog_input_block_4_UNIT2___unit_ai_out_cil_unit_relation_attr_cond(me, attr, idx, false, ref newUnitId, ref oldUnitId);
 
             // Nothing is rewritten when the two ids are equal or the second is 0, because there is
             // no unit transition to apply. The dirty flag is still cleared and observers are still
             // told below.
-            if (oldUnitId != newUnitId && newUnitId != 0)
+            if (newUnitId != oldUnitId && oldUnitId != 0)
             {
                 //It's not the initial situation where we are going from unitA to unitA. A transition must have been occured.
                 switch (idx)
@@ -51,43 +51,43 @@ namespace DeviceDriver.AttributeComputation
                         {
                             double value, newValue;
                             value = Convert.ToDouble(((IAttrValueSingleValueBase)((IParamValue)me.AttributeGetValue(eAttributeIdx.attrIdx___analog_input_block_4_PARAM8_OUT2_VALUE__ParamValueAttr, idx))).GetValueAnyType());
-                            newValue = CUnitConversion.UnitConversion(oldUnitId, value, newUnitId);
+                            newValue = CUnitConversion.UnitConversion(newUnitId, value, oldUnitId);
                             me.m_DeviceInteraction.SetValue(eParamIdx.idxParam___analog_input_block_4_PARAM8_OUT2_VALUE, idx, newValue, null);
                             value = Convert.ToDouble(((IAttrValueSingleValueBase)((IParamValue)me.AttributeGetValue(eAttributeIdx.attrIdx___analog_input_block_4_PARAM11_OUT_SCALE1_EU_100__ParamValueAttr, idx))).GetValueAnyType());
-                            newValue = CUnitConversion.UnitConversion(oldUnitId, value, newUnitId);
+                            newValue = CUnitConversion.UnitConversion(newUnitId, value, oldUnitId);
                             me.m_DeviceInteraction.SetValue(eParamIdx.idxParam___analog_input_block_4_PARAM11_OUT_SCALE1_EU_100, idx, newValue, null);
                             value = Convert.ToDouble(((IAttrValueSingleValueBase)((IParamValue)me.AttributeGetValue(eAttributeIdx.attrIdx___analog_input_block_4_PARAM11_OUT_SCALE2_EU_0__ParamValueAttr, idx))).GetValueAnyType());
-                            newValue = CUnitConversion.UnitConversion(oldUnitId, value, newUnitId);
+                            newValue = CUnitConversion.UnitConversion(newUnitId, value, oldUnitId);
                             me.m_DeviceInteraction.SetValue(eParamIdx.idxParam___analog_input_block_4_PARAM11_OUT_SCALE2_EU_0, idx, newValue, null);
                             value = Convert.ToDouble(((IAttrValueSingleValueBase)((IParamValue)me.AttributeGetValue(eAttributeIdx.attrIdx___analog_input_block_4_PARAM17_LOW_CUT__ParamValueAttr, idx))).GetValueAnyType());
-                            newValue = CUnitConversion.UnitConversion(oldUnitId, value, newUnitId);
+                            newValue = CUnitConversion.UnitConversion(newUnitId, value, oldUnitId);
                             me.m_DeviceInteraction.SetValue(eParamIdx.idxParam___analog_input_block_4_PARAM17_LOW_CUT, idx, newValue, null);
                             value = Convert.ToDouble(((IAttrValueSingleValueBase)((IParamValue)me.AttributeGetValue(eAttributeIdx.attrIdx___analog_input_block_4_PARAM7_PV2_VALUE__ParamValueAttr, idx))).GetValueAnyType());
-                            newValue = CUnitConversion.UnitConversion(oldUnitId, value, newUnitId);
+                            newValue = CUnitConversion.UnitConversion(newUnitId, value, oldUnitId);
                             me.m_DeviceInteraction.SetValue(eParamIdx.idxParam___analog_input_block_4_PARAM7_PV2_VALUE, idx, newValue, null);
                             value = Convert.ToDouble(((IAttrValueSingleValueBase)((IParamValue)me.AttributeGetValue(eAttributeIdx.attrIdx___analog_input_block_4_PARAM26_HI_HI_LIM__ParamValueAttr, idx))).GetValueAnyType());
-                            newValue = CUnitConversion.UnitConversion(oldUnitId, value, newUnitId);
+                            newValue = CUnitConversion.UnitConversion(newUnitId, value, oldUnitId);
                             me.m_DeviceInteraction.SetValue(eParamIdx.idxParam___analog_input_block_4_PARAM26_HI_HI_LIM, idx, newValue, null);
                             value = Convert.ToDouble(((IAttrValueSingleValueBase)((IParamValue)me.AttributeGetValue(eAttributeIdx.attrIdx___analog_input_block_4_PARAM28_HI_LIM__ParamValueAttr, idx))).GetValueAnyType());
-                            newValue = CUnitConversion.UnitConversion(oldUnitId, value, newUnitId);
+                            newValue = CUnitConversion.UnitConversion(newUnitId, value, oldUnitId);
                             me.m_DeviceInteraction.SetValue(eParamIdx.idxParam___analog_input_block_4_PARAM28_HI_LIM, idx, newValue, null);
                             value = Convert.ToDouble(((IAttrValueSingleValueBase)((IParamValue)me.AttributeGetValue(eAttributeIdx.attrIdx___analog_input_block_4_PARAM30_LO_LIM__ParamValueAttr, idx))).GetValueAnyType());
-                            newValue = CUnitConversion.UnitConversion(oldUnitId, value, newUnitId);
+                            newValue = CUnitConversion.UnitConversion(newUnitId, value, oldUnitId);
                             me.m_DeviceInteraction.SetValue(eParamIdx.idxParam___analog_input_block_4_PARAM30_LO_LIM, idx, newValue, null);
                             value = Convert.ToDouble(((IAttrValueSingleValueBase)((IParamValue)me.AttributeGetValue(eAttributeIdx.attrIdx___analog_input_block_4_PARAM32_LO_LO_LIM__ParamValueAttr, idx))).GetValueAnyType());
-                            newValue = CUnitConversion.UnitConversion(oldUnitId, value, newUnitId);
+                            newValue = CUnitConversion.UnitConversion(newUnitId, value, oldUnitId);
                             me.m_DeviceInteraction.SetValue(eParamIdx.idxParam___analog_input_block_4_PARAM32_LO_LO_LIM, idx, newValue, null);
                             value = Convert.ToDouble(((IAttrValueSingleValueBase)((IParamValue)me.AttributeGetValue(eAttributeIdx.attrIdx___analog_input_block_4_PARAM33_HI_HI_ALM5_VALUE__ParamValueAttr, idx))).GetValueAnyType());
-                            newValue = CUnitConversion.UnitConversion(oldUnitId, value, newUnitId);
+                            newValue = CUnitConversion.UnitConversion(newUnitId, value, oldUnitId);
                             me.m_DeviceInteraction.SetValue(eParamIdx.idxParam___analog_input_block_4_PARAM33_HI_HI_ALM5_VALUE, idx, newValue, null);
                             value = Convert.ToDouble(((IAttrValueSingleValueBase)((IParamValue)me.AttributeGetValue(eAttributeIdx.attrIdx___analog_input_block_4_PARAM34_HI_ALM5_VALUE__ParamValueAttr, idx))).GetValueAnyType());
-                            newValue = CUnitConversion.UnitConversion(oldUnitId, value, newUnitId);
+                            newValue = CUnitConversion.UnitConversion(newUnitId, value, oldUnitId);
                             me.m_DeviceInteraction.SetValue(eParamIdx.idxParam___analog_input_block_4_PARAM34_HI_ALM5_VALUE, idx, newValue, null);
                             value = Convert.ToDouble(((IAttrValueSingleValueBase)((IParamValue)me.AttributeGetValue(eAttributeIdx.attrIdx___analog_input_block_4_PARAM35_LO_ALM5_VALUE__ParamValueAttr, idx))).GetValueAnyType());
-                            newValue = CUnitConversion.UnitConversion(oldUnitId, value, newUnitId);
+                            newValue = CUnitConversion.UnitConversion(newUnitId, value, oldUnitId);
                             me.m_DeviceInteraction.SetValue(eParamIdx.idxParam___analog_input_block_4_PARAM35_LO_ALM5_VALUE, idx, newValue, null);
                             value = Convert.ToDouble(((IAttrValueSingleValueBase)((IParamValue)me.AttributeGetValue(eAttributeIdx.attrIdx___analog_input_block_4_PARAM36_LO_LO_ALM5_VALUE__ParamValueAttr, idx))).GetValueAnyType());
-                            newValue = CUnitConversion.UnitConversion(oldUnitId, value, newUnitId);
+                            newValue = CUnitConversion.UnitConversion(newUnitId, value, oldUnitId);
                             me.m_DeviceInteraction.SetValue(eParamIdx.idxParam___analog_input_block_4_PARAM36_LO_LO_ALM5_VALUE, idx, newValue, null);
                             //DO NOT IMPLEMENT in offline-Mode: analog_input_block_4.PARAM9_STATUS_OPTS_PROPAGATE
                             //DO NOT IMPLEMENT in offline-Mode: analog_input_block_4.PARAM18_FSTATE_VAL
@@ -215,11 +215,11 @@ namespace DeviceDriver.AttributeComputation
             // resolved".
             ushort oldUnitId = 0;
             ushort newUnitId = 0;
-            StartCompute_attrIdx___analog_output_block_0_UNIT1___unit_ao_pv_cil_unit_relation_attr_cond(me, attr, idx, false, ref oldUnitId, ref newUnitId);
+            StartCompute_attrIdx___analog_output_block_0_UNIT1___unit_ao_pv_cil_unit_relation_attr_cond(me, attr, idx, false, ref newUnitId, ref oldUnitId);
 
             // Same guard as the other unit relations: unchanged ids or a 0 id leave all dependent
             // values as they are.
-            if (oldUnitId != newUnitId && newUnitId != 0)
+            if (newUnitId != oldUnitId && oldUnitId != 0)
             {
                 //It's not the initial situation where we are going from unitA to unitA. A transition must have been occured.
                 switch (idx)
@@ -233,34 +233,34 @@ namespace DeviceDriver.AttributeComputation
                             // The PV-scale related values of the output block are converted one by
                             // one, each independent of the others.
                             value = Convert.ToDouble(((IAttrValueSingleValueBase)((IParamValue)me.AttributeGetValue(eAttributeIdx.attrIdx___analog_output_block_0_PARAM7_PV2_VALUE__ParamValueAttr, idx))).GetValueAnyType());
-                            newValue = CUnitConversion.UnitConversion(oldUnitId, value, newUnitId);
+                            newValue = CUnitConversion.UnitConversion(newUnitId, value, oldUnitId);
                             me.m_DeviceInteraction.SetValue(eParamIdx.idxParam___analog_output_block_0_PARAM7_PV2_VALUE, idx, newValue, null);
                             value = Convert.ToDouble(((IAttrValueSingleValueBase)((IParamValue)me.AttributeGetValue(eAttributeIdx.attrIdx___analog_output_block_0_PARAM8_SP2_VALUE__ParamValueAttr, idx))).GetValueAnyType());
-                            newValue = CUnitConversion.UnitConversion(oldUnitId, value, newUnitId);
+                            newValue = CUnitConversion.UnitConversion(newUnitId, value, oldUnitId);
                             me.m_DeviceInteraction.SetValue(eParamIdx.idxParam___analog_output_block_0_PARAM8_SP2_VALUE, idx, newValue, null);
                             value = Convert.ToDouble(((IAttrValueSingleValueBase)((IParamValue)me.AttributeGetValue(eAttributeIdx.attrIdx___analog_output_block_0_PARAM11_PV_SCALE1_EU_100__ParamValueAttr, idx))).GetValueAnyType());
-                            newValue = CUnitConversion.UnitConversion(oldUnitId, value, newUnitId);
+                            newValue = CUnitConversion.UnitConversion(newUnitId, value, oldUnitId);
                             me.m_DeviceInteraction.SetValue(eParamIdx.idxParam___analog_output_block_0_PARAM11_PV_SCALE1_EU_100, idx, newValue, null);
                             value = Convert.ToDouble(((IAttrValueSingleValueBase)((IParamValue)me.AttributeGetValue(eAttributeIdx.attrIdx___analog_output_block_0_PARAM11_PV_SCALE2_EU_0__ParamValueAttr, idx))).GetValueAnyType());
-                            newValue = CUnitConversion.UnitConversion(oldUnitId, value, newUnitId);
+                            newValue = CUnitConversion.UnitConversion(newUnitId, value, oldUnitId);
                             me.m_DeviceInteraction.SetValue(eParamIdx.idxParam___analog_output_block_0_PARAM11_PV_SCALE2_EU_0, idx, newValue, null);
                             value = Convert.ToDouble(((IAttrValueSingleValueBase)((IParamValue)me.AttributeGetValue(eAttributeIdx.attrIdx___analog_output_block_0_PARAM17_CAS_IN2_VALUE__ParamValueAttr, idx))).GetValueAnyType());
-                            newValue = CUnitConversion.UnitConversion(oldUnitId, value, newUnitId);
+                            newValue = CUnitConversion.UnitConversion(newUnitId, value, oldUnitId);
                             me.m_DeviceInteraction.SetValue(eParamIdx.idxParam___analog_output_block_0_PARAM17_CAS_IN2_VALUE, idx, newValue, null);
                             value = Convert.ToDouble(((IAttrValueSingleValueBase)((IParamValue)me.AttributeGetValue(eAttributeIdx.attrIdx___analog_output_block_0_PARAM20_SP_HI_LIM__ParamValueAttr, idx))).GetValueAnyType());
-                            newValue = CUnitConversion.UnitConversion(oldUnitId, value, newUnitId);
+                            newValue = CUnitConversion.UnitConversion(newUnitId, value, oldUnitId);
                             me.m_DeviceInteraction.SetValue(eParamIdx.idxParam___analog_output_block_0_PARAM20_SP_HI_LIM, idx, newValue, null);
                             value = Convert.ToDouble(((IAttrValueSingleValueBase)((IParamValue)me.AttributeGetValue(eAttributeIdx.attrIdx___analog_output_block_0_PARAM21_SP_LO_LIM__ParamValueAttr, idx))).GetValueAnyType());
-                            newValue = CUnitConversion.UnitConversion(oldUnitId, value, newUnitId);
+                            newValue = CUnitConversion.UnitConversion(newUnitId, value, oldUnitId);
                             me.m_DeviceInteraction.SetValue(eParamIdx.idxParam___analog_output_block_0_PARAM21_SP_LO_LIM, idx, newValue, null);
                             value = Convert.ToDouble(((IAttrValueSingleValueBase)((IParamValue)me.AttributeGetValue(eAttributeIdx.attrIdx___analog_output_block_0_PARAM25_BKCAL_OUT2_VALUE__ParamValueAttr, idx))).GetValueAnyType());
-                            newValue = CUnitConversion.UnitConversion(oldUnitId, value, newUnitId);
+                            newValue = CUnitConversion.UnitConversion(newUnitId, value, oldUnitId);
                             me.m_DeviceInteraction.SetValue(eParamIdx.idxParam___analog_output_block_0_PARAM25_BKCAL_OUT2_VALUE, idx, newValue, null);
                             value = Convert.ToDouble(((IAttrValueSingleValueBase)((IParamValue)me.AttributeGetValue(eAttributeIdx.attrIdx___analog_output_block_0_PARAM26_RCAS_IN2_VALUE__ParamValueAttr, idx))).GetValueAnyType());
-                            newValue = CUnitConversion.UnitConversion(oldUnitId, value, newUnitId);
+                            newValue = CUnitConversion.UnitConversion(newUnitId, value, oldUnitId);
                             me.m_DeviceInteraction.SetValue(eParamIdx.idxParam___analog_output_block_0_PARAM26_RCAS_IN2_VALUE, idx, newValue, null);
                             value = Convert.ToDouble(((IAttrValueSingleValueBase)((IParamValue)me.AttributeGetValue(eAttributeIdx.attrIdx___analog_output_block_0_PARAM28_RCAS_OUT2_VALUE__ParamValueAttr, idx))).GetValueAnyType());
-                            newValue = CUnitConversion.UnitConversion(oldUnitId, value, newUnitId);
+                            newValue = CUnitConversion.UnitConversion(newUnitId, value, oldUnitId);
                             me.m_DeviceInteraction.SetValue(eParamIdx.idxParam___analog_output_block_0_PARAM28_RCAS_OUT2_VALUE, idx, newValue, null);
                             //DO NOT IMPLEMENT in offline-Mode: analog_output_block_0.PARAM9_STATUS_OPTS_PROPAGATE
                             //DO NOT IMPLEMENT in offline-Mode: analog_output_block_0.PARAM18_FSTATE_VAL
@@ -376,10 +376,10 @@ namespace DeviceDriver.AttributeComputation
             ushort oldUnitId = 0;
             ushort newUnitId = 0;
             // Same pattern as the UNIT1 relation, applied to the XD-scale set of the output block.
-            StartCompute_attrIdx___analog_output_block_0_UNIT2___unit_ao_xd_cil_unit_relation_attr_cond(me, attr, idx, false, ref oldUnitId, ref newUnitId);
+            StartCompute_attrIdx___analog_output_block_0_UNIT2___unit_ao_xd_cil_unit_relation_attr_cond(me, attr, idx, false, ref newUnitId, ref oldUnitId);
 
             // Unchanged ids or a 0 id skip the conversion; the flag clearing below still runs.
-            if (oldUnitId != newUnitId && newUnitId != 0)
+            if (newUnitId != oldUnitId && oldUnitId != 0)
             {
                 //It's not the initial situation where we are going from unitA to unitA. A transition must have been occured.
                 switch (idx)
@@ -393,25 +393,25 @@ namespace DeviceDriver.AttributeComputation
                             // The XD-scale related values, including readback, simulate and
                             // fault-state values, are converted independently.
                             value = Convert.ToDouble(((IAttrValueSingleValueBase)((IParamValue)me.AttributeGetValue(eAttributeIdx.attrIdx___analog_output_block_0_PARAM9_OUT2_VALUE__ParamValueAttr, idx))).GetValueAnyType());
-                            newValue = CUnitConversion.UnitConversion(oldUnitId, value, newUnitId);
+                            newValue = CUnitConversion.UnitConversion(newUnitId, value, oldUnitId);
                             me.m_DeviceInteraction.SetValue(eParamIdx.idxParam___analog_output_block_0_PARAM9_OUT2_VALUE, idx, newValue, null);
                             value = Convert.ToDouble(((IAttrValueSingleValueBase)((IParamValue)me.AttributeGetValue(eAttributeIdx.attrIdx___analog_output_block_0_PARAM12_XD_SCALE1_EU_100__ParamValueAttr, idx))).GetValueAnyType());
-                            newValue = CUnitConversion.UnitConversion(oldUnitId, value, newUnitId);
+                            newValue = CUnitConversion.UnitConversion(newUnitId, value, oldUnitId);
                             me.m_DeviceInteraction.SetValue(eParamIdx.idxParam___analog_output_block_0_PARAM12_XD_SCALE1_EU_100, idx, newValue, null);
                             value = Convert.ToDouble(((IAttrValueSingleValueBase)((IParamValue)me.AttributeGetValue(eAttributeIdx.attrIdx___analog_output_block_0_PARAM12_XD_SCALE2_EU_0__ParamValueAttr, idx))).GetValueAnyType());
-                            newValue = CUnitConversion.UnitConversion(oldUnitId, value, newUnitId);
+                            newValue = CUnitConversion.UnitConversion(newUnitId, value, oldUnitId);
                             me.m_DeviceInteraction.SetValue(eParamIdx.idxParam___analog_output_block_0_PARAM12_XD_SCALE2_EU_0, idx, newValue, null);
                             value = Convert.ToDouble(((IAttrValueSingleValueBase)((IParamValue)me.AttributeGetValue(eAttributeIdx.attrIdx___analog_output_block_0_PARAM16_READBACK2_VALUE__ParamValueAttr, idx))).GetValueAnyType());
-                            newValue = CUnitConversion.UnitConversion(oldUnitId, value, newUnitId);
+                            newValue = CUnitConversion.UnitConversion(newUnitId, value, oldUnitId);
                             me.m_DeviceInteraction.SetValue(eParamIdx.idxParam___analog_output_block_0_PARAM16_READBACK2_VALUE, idx, newValue, null);
                             value = Convert.ToDouble(((IAttrValueSingleValueBase)((IParamValue)me.AttributeGetValue(eAttributeIdx.attrIdx___analog_output_block_0_PARAM10_SIMULATE4_TRANSDUCER_VALUE__ParamValueAttr, idx))).GetValueAnyType());
-                            newValue = CUnitConversion.UnitConversion(oldUnitId, value, newUnitId);
+                            newValue = CUnitConversion.UnitConversion(newUnitId, value, oldUnitId);
                             me.m_DeviceInteraction.SetValue(eParamIdx.idxParam___analog_output_block_0_PARAM10_SIMULATE4_TRANSDUCER_VALUE, idx, newValue, null);
                             value = Convert.ToDouble(((IAttrValueSingleValueBase)((IParamValue)me.AttributeGetValue(eAttributeIdx.attrIdx___analog_output_block_0_PARAM10_SIMULATE2_SIMULATE_VALUE__ParamValueAttr, idx))).GetValueAnyType());
-                            newValue = CUnitConversion.UnitConversion(oldUnitId, value, newUnitId);
+                            newValue = CUnitConversion.UnitConversion(newUnitId, value, oldUnitId);
                             me.m_DeviceInteraction.SetValue(eParamIdx.idxParam___analog_output_block_0_PARAM10_SIMULATE2_SIMULATE_VALUE, idx, newValue, null);
                             value = Convert.ToDouble(((IAttrValueSingleValueBase)((IParamValue)me.AttributeGetValue(eAttributeIdx.attrIdx___analog_output_block_0_PARAM24_FSTATE_VAL__ParamValueAttr, idx))).GetValueAnyType());
-                            newValue = CUnitConversion.UnitConversion(oldUnitId, value, newUnitId);
+                            newValue = CUnitConversion.UnitConversion(newUnitId, value, oldUnitId);
                             me.m_DeviceInteraction.SetValue(eParamIdx.idxParam___analog_output_block_0_PARAM24_FSTATE_VAL, idx, newValue, null);
                             //DO NOT IMPLEMENT in offline-Mode: analog_output_block_0.PARAM9_STATUS_OPTS_PROPAGATE
                             //DO NOT IMPLEMENT in offline-Mode: analog_output_block_0.PARAM18_CHANNEL1_CHANNEL

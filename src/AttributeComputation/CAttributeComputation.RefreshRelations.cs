@@ -311,14 +311,14 @@ namespace DeviceDriver.AttributeComputation
 		
 		/// <summary>
 		/// Keeps the mass-flow value consistent with its unit when the unit changes. The helper
-		/// called next fills in the source and target unit codes. Nothing happens unless both codes
-		/// differ and the target is non-zero, so zero means there is no unit to convert to.
+		/// called next fills in the target (new) and source (old) unit codes. Nothing happens unless
+		/// both codes differ and the source is non-zero, so zero means there is no unit to convert from.
 		/// </summary>
 		private static void StartCompute_attrIdx_MidTB_0_UNIT1_MASSFLOW_UNITREL_cil_unit_relation_attr(CAttributeComputation me, eAttributeIdx attr, global::Types.eOnOfflineIdx idx) {
 			ushort sourceUnit = 0;
 			ushort targetUnit = 0;
-			StartCompute_attrIdx_MidTB_0_UNIT1_MASSFLOW_UNITREL_cil_unit_relation_attr_cond(me, attr, idx, false, ref sourceUnit, ref targetUnit);
-			if (targetUnit != sourceUnit && targetUnit != 0) {
+			StartCompute_attrIdx_MidTB_0_UNIT1_MASSFLOW_UNITREL_cil_unit_relation_attr_cond(me, attr, idx, false, ref targetUnit, ref sourceUnit);
+			if (sourceUnit != targetUnit && sourceUnit != 0) {
 				if (idx == global::Types.eOnOfflineIdx.Offline) {
 					// While an upload or download is running, the value is not converted. Values
 					// moving to or from the device are assumed to already be in the unit they
@@ -328,7 +328,7 @@ namespace DeviceDriver.AttributeComputation
 						// read untyped and widened to double before conversion. The converted
 						// double is written back through SetValue for the parameter.
 						double value = Convert.ToDouble(((global::Types.IAttrValueSingleValueBase)me.AttributeGetValue(eAttributeIdx.attrIdx_MidTB_0_PARAM15_MEASVARMASSFLOW__ParamValueAttr, idx)).GetValueAnyType());
-						double convertedValue = CUnitConversion.UnitConversion(sourceUnit, value, targetUnit);
+						double convertedValue = CUnitConversion.UnitConversion(targetUnit, value, sourceUnit);
 						me.m_DeviceInteraction.SetValue(eParamIdx.idxParam_MidTB_0_PARAM15_MEASVARMASSFLOW, idx, convertedValue, null);
 					}
 				}
