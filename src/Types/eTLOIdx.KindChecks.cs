@@ -7,7 +7,7 @@ namespace DeviceDriver.Types
 		/// </summary>
 		internal static bool IsMethod(short idx)
 		{
-			return (208 <= idx) && (idx < 224);
+			return (First_TLOIdx_method <= idx) && (idx < Last_TLOIdx_method);
 		}
 
 		/// <summary>
@@ -15,7 +15,7 @@ namespace DeviceDriver.Types
 		/// </summary>
 		internal static bool IsMenu(short idx)
 		{
-			return (17 <= idx) && (idx < 208);
+			return (First_TLOIdx_menu <= idx) && (idx < Last_TLOIdx_menu);
 		}
 
 		/// <summary>
@@ -23,7 +23,7 @@ namespace DeviceDriver.Types
 		/// </summary>
 		internal static bool IsVariable(short idx)
 		{
-			return (417 <= idx) && (idx < 1648);
+			return (First_TLOIdx_variable <= idx) && (idx < Last_TLOIdx_variable);
 		}
 	}
 }
