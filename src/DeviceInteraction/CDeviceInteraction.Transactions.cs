@@ -145,7 +145,7 @@ namespace DeviceDriver.DeviceInteraction {
 
 		internal void StartWriteTransaction(CTransactionInfo TInfo, byte[] Data,
 											tSetValueCallBack callback) {
-			; lock(TInfo) {
+			lock(TInfo) {
 				CDeviceDriver.Assert(m_DIComputeThread.IsMyThread(Thread.CurrentThread), "foreign thread", log);
 				// Only one write may be active per score at a time; the flag is cleared again in
 				// HandleFinishedWriteTransaction.
@@ -172,7 +172,7 @@ namespace DeviceDriver.DeviceInteraction {
 		}
 
 		internal void SignalFinishTransaction(CTransactionInfo TInfo) {
-			; lock(TInfo) {
+			lock(TInfo) {
 				if (log.IsInfoEnabled)
 				{
 					StringBuilder sb = new StringBuilder(512);
@@ -223,7 +223,7 @@ namespace DeviceDriver.DeviceInteraction {
 		}
 
 		internal void HandleFinishedReadTransaction(CTransactionInfo TInfo) {
-			; lock(TInfo) {
+			lock(TInfo) {
 				CDeviceDriver.Assert(m_DIComputeThread.IsMyThread(Thread.CurrentThread), "foreign thread", log);
 				// The read flag is cleared and the score moved to the zero set before values are
 				// assigned and post-read actions run.
@@ -243,18 +243,17 @@ namespace DeviceDriver.DeviceInteraction {
 
 			if ((TInfo.Status == CTransactionInfo.eTransactionResultStatus.eTRS_canceled)
 				&& (TInfo.score.ScoreComputeData.numElemsReadRequested > 0)) {
-				eOnOfflineIdx onOffValue = eOnOfflineIdx.Online;
 				// goOnline is false only when the connection state is exactly Offline, so any
 				// other state allows Destroy.
 				bool goOnline = !(m_SDKModule.GetConnectionState() == eOnOffStates.Offline);
 				if (CAttributeIdx.IsValueAttrIdx(TInfo.score.thisAttributeIdx)) {
 					eParamIdx paramIdx = CAttributeIdx.ValueAttrIdx2ParamIdx(TInfo.score.thisAttributeIdx);
-					ushort reqCnt = DevParameterGetRequiredCount(paramIdx, onOffValue);
+					ushort reqCnt = DevParameterGetRequiredCount(paramIdx, eOnOfflineIdx.Online);
 					// Destroy is only called while the required count is above zero and the
 					// connection is not offline.
 					if (reqCnt > 0) {    // last call to that parameter, i.e. the param is no longer to be recomputed after this message has been processed
 						if (goOnline) {
-							Destroy(paramIdx, onOffValue);
+							Destroy(paramIdx, eOnOfflineIdx.Online);
 						}
 					}
 				} else {
@@ -275,11 +274,10 @@ namespace DeviceDriver.DeviceInteraction {
 		}
 
 		internal void HandleFinishedWriteTransaction(CTransactionInfo TInfo) {
-			; lock(TInfo) {
+			lock(TInfo) {
 				CDeviceDriver.Assert(m_DIComputeThread.IsMyThread(Thread.CurrentThread), "foreign thread", log);
 				TInfo.score.ScoreComputeData.isWriteActive = false;
 				eParamIdx paramIdx = CAttributeIdx.ValueAttrIdx2ParamIdx(TInfo.score.thisAttributeIdx);
-				eOnOfflineIdx onOffValue = eOnOfflineIdx.Online;
 
 				// move from write- to zeroscore in finished write transaction
 				WriteScoreSets.MoveWriteScoreToSet(TInfo, CTransactionScore.eSetKind.zeroScore);
@@ -296,13 +294,13 @@ namespace DeviceDriver.DeviceInteraction {
 					// receives come from a parameter that still exists.
 					if (TInfo.userCallback != null)
 						TInfo.userCallback(
-							(IAttributeValueBase)DevParameterGetValue(paramIdx, Types.eOnOfflineIdx.Online),
+							DevParameterGetValue(paramIdx, Types.eOnOfflineIdx.Online),
 							DevParameterGetFlags(paramIdx),
 							(int)CAttributeIdx.ParamIdx2ValueAttrIdx(paramIdx),
 							Types.eOnOfflineIdx.Online);
 					// A failed write releases the parameter right away and runs no post-write
 					// actions.
-					Destroy(paramIdx, onOffValue);
+					Destroy(paramIdx, eOnOfflineIdx.Online);
 				} else {
 					DevParameterDelFlags(
 						paramIdx,
@@ -323,7 +321,7 @@ namespace DeviceDriver.DeviceInteraction {
 				if (TInfo.userCallback != null) {
 					eParamIdx paramIdx = CAttributeIdx.ValueAttrIdx2ParamIdx(TInfo.score.thisAttributeIdx);
 					TInfo.userCallback(
-						(IAttributeValueBase)DevParameterGetValue(paramIdx, Types.eOnOfflineIdx.Online),
+						DevParameterGetValue(paramIdx, Types.eOnOfflineIdx.Online),
 						DevParameterGetFlags(paramIdx),
 						(int)CAttributeIdx.ParamIdx2ValueAttrIdx(paramIdx),
 						Types.eOnOfflineIdx.Online);
@@ -339,7 +337,7 @@ namespace DeviceDriver.DeviceInteraction {
 					tParamFlags.eValueError);
 				if (TInfo.userCallback != null) {
 					TInfo.userCallback(
-						(IAttributeValueBase)DevParameterGetValue(paramIdx, Types.eOnOfflineIdx.Online),
+						DevParameterGetValue(paramIdx, Types.eOnOfflineIdx.Online),
 						DevParameterGetFlags(paramIdx),
 						(int)CAttributeIdx.ParamIdx2ValueAttrIdx(paramIdx),
 						Types.eOnOfflineIdx.Online);
@@ -349,7 +347,7 @@ namespace DeviceDriver.DeviceInteraction {
 
 		private void AssignValueToAllAffectedParameters(CTransactionInfo TInfo) {
 			CDeviceDriver.Assert(m_DIComputeThread.IsMyThread(Thread.CurrentThread), "foreign thread", log);
-			; lock(TInfo) {
+			lock(TInfo) {
 				eAttributeIdx thisAttributeIdx = TInfo.score.thisAttributeIdx;
 				bool error = (TInfo.Status == CTransactionInfo.eTransactionResultStatus.eTRS_error);
 				byte[] receivedData = TInfo.receivedData;
