@@ -33,7 +33,7 @@ namespace DeviceDriver.AttributeComputation
 					if(Attribute_const[(int)UnitsIdQualifiedTLOAttrVar].StartCompute != null) Attribute_const[(int)UnitsIdQualifiedTLOAttrVar].StartCompute(  me, UnitsIdQualifiedTLOAttrVar, idx );
 				}
 				CAttrValueEnumList enumList;
-				enumList = ((DeviceDriver.Types.CAttrValueEnumList)(object)((  (CAttributeComputation)me )).AttributeGetValue( UnitsIdQualifiedTLOAttrVar, idx ));
+				enumList = ((DeviceDriver.Types.CAttrValueEnumList)me.AttributeGetValue( UnitsIdQualifiedTLOAttrVar, idx ));
 				// GetItem_ItemNo returns -1 when the device's units index has no entry in the
 				// list; in that case newUnit keeps 0.
 				int itemNo = enumList.GetItem_ItemNo( UnitsIdQualifierVar );
@@ -144,7 +144,7 @@ namespace DeviceDriver.AttributeComputation
 					if(Attribute_const[(int)UnitsIdQualifiedTLOAttrVar].StartCompute != null) Attribute_const[(int)UnitsIdQualifiedTLOAttrVar].StartCompute(  me, UnitsIdQualifiedTLOAttrVar, idx );
 				}
 				CAttrValueEnumList enumList;
-				enumList = ((DeviceDriver.Types.CAttrValueEnumList)(object)((  (CAttributeComputation)me )).AttributeGetValue( UnitsIdQualifiedTLOAttrVar, idx ));
+				enumList = ((DeviceDriver.Types.CAttrValueEnumList)me.AttributeGetValue( UnitsIdQualifiedTLOAttrVar, idx ));
 				int itemNo = enumList.GetItem_ItemNo( UnitsIdQualifierVar );
 				if( itemNo != -1 ) {
 					eAttributeIdx UnitsIdVar;
@@ -305,7 +305,7 @@ namespace DeviceDriver.AttributeComputation
 					if(Attribute_const[(int)UnitsIdQualifiedTLOAttrVar].StartCompute != null) Attribute_const[(int)UnitsIdQualifiedTLOAttrVar].StartCompute(  me, UnitsIdQualifiedTLOAttrVar, idx );
 				}
 				CAttrValueEnumList enumList;
-				enumList = ((DeviceDriver.Types.CAttrValueEnumList)(object)((  (CAttributeComputation)me )).AttributeGetValue( UnitsIdQualifiedTLOAttrVar, idx ));
+				enumList = ((DeviceDriver.Types.CAttrValueEnumList)me.AttributeGetValue( UnitsIdQualifiedTLOAttrVar, idx ));
 				int itemNo = enumList.GetItem_ItemNo( UnitsIdQualifierVar );
 				if( itemNo != -1 ) {
 					eAttributeIdx UnitsIdVar;
@@ -396,7 +396,7 @@ namespace DeviceDriver.AttributeComputation
 					if(Attribute_const[(int)UnitsIdQualifiedTLOAttrVar].StartCompute != null) Attribute_const[(int)UnitsIdQualifiedTLOAttrVar].StartCompute(  me, UnitsIdQualifiedTLOAttrVar, idx );
 				}
 				CAttrValueEnumList enumList;
-				enumList = ((DeviceDriver.Types.CAttrValueEnumList)(object)((  (CAttributeComputation)me )).AttributeGetValue( UnitsIdQualifiedTLOAttrVar, idx ));
+				enumList = ((DeviceDriver.Types.CAttrValueEnumList)me.AttributeGetValue( UnitsIdQualifiedTLOAttrVar, idx ));
 				int itemNo = enumList.GetItem_ItemNo( UnitsIdQualifierVar );
 				if( itemNo != -1 ) {
 					eAttributeIdx UnitsIdVar;

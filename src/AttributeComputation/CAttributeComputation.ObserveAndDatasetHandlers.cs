@@ -517,7 +517,7 @@ namespace DeviceDriver.AttributeComputation
 		internal void AttributeAddToComputationQueue(eAttributeIdx attr, eOnOfflineIdx OnOffl)
 		{
 			// Constant attributes are never queued; the assert reports such a call.
-			CDeviceDriver.Assert((AttributeGetFlags(attr, OnOffl)&tAttributeFlags.eConstant)==0,"Do not use constant attributes " +(object)attr+ " in Function 'AttributeAddToComputationQueue'", log);
+			CDeviceDriver.Assert((AttributeGetFlags(attr, OnOffl)&tAttributeFlags.eConstant)==0,"Do not use constant attributes " +attr+ " in Function 'AttributeAddToComputationQueue'", log);
 
 			// Only observed, computable attributes are queued; an unobserved computable one just
 			// loses its dirty flag, and one that is not computable is left as it is.
@@ -547,7 +547,7 @@ namespace DeviceDriver.AttributeComputation
 	/// </remarks>
 		internal void AttributeAddToComputationQueueWithoutCheck(eAttributeIdx attr, eOnOfflineIdx OnOffl)
 		{
-			CDeviceDriver.Assert((AttributeGetFlags(attr, OnOffl)&tAttributeFlags.eConstant)==0,"Do not use constant attributes " +(object)attr+ " in Function 'AttributeAddToComputationQueueWithoutCheck'", log);
+			CDeviceDriver.Assert((AttributeGetFlags(attr, OnOffl)&tAttributeFlags.eConstant)==0,"Do not use constant attributes " +attr+ " in Function 'AttributeAddToComputationQueueWithoutCheck'", log);
 
 			// Queues even unobserved attributes, but still only when all required parameters are
 			// available.

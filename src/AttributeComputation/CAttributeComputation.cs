@@ -101,9 +101,9 @@ namespace DeviceDriver.AttributeComputation
         {
             get
             {
-                // The double cast through object compiles without a static conversion. At run time
-                // it throws InvalidCastException unless this instance is a CProducerConsumer.
-                return (CProducerConsumer)(object)this;
+                // At run time this throws InvalidCastException unless this instance is a
+                // CProducerConsumer.
+                return (CProducerConsumer)this;
             }
         }
 

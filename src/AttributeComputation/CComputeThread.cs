@@ -189,9 +189,9 @@ namespace DeviceDriver.AttributeComputation
 	internal void	StartComputeThread(CAttributeComputation AttributeComputation, CComputationQueue CompQueue, IDebuggerLayer DebuggerLayer)
 	{
 		m_AttributeComputation = AttributeComputation;           // reference to class given from calling class
-		// The cast through object is checked at run time. AttributeComputation must also be a
+		// The cast is checked at run time. AttributeComputation must also be a
 		// CProducerConsumer, or this throws InvalidCastException.
-		m_AttributeComputationConsProd = (CProducerConsumer)(object)AttributeComputation;  // reference to instance of class 'CAttributeComputation' as 'CProducerConsumer'
+		m_AttributeComputationConsProd = (CProducerConsumer)AttributeComputation;  // reference to instance of class 'CAttributeComputation' as 'CProducerConsumer'
 		m_DebuggerLayer = DebuggerLayer;                        // reference to instance of class 'CDebuggerLayer'
 		m_ComputationQueue = CompQueue;                         // reference to given compute queue
 

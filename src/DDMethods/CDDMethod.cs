@@ -342,7 +342,7 @@ namespace DeviceDriver.DDMethods
                 // Must be set right before TriggerMethodExecute, because the context of the abort
                 // method is built during that call and takes the flag.
                 m_Initial4IsAbortMethod = true;
-                ((DeviceDriver.AttributeComputation.CProducerConsumer)(object)this.m_AttributeComputation).TriggerMethodExecute(idxMethod, this.m_OnOffl, m_accessToGUIAllowed, true, methodZEDCallBack);
+                ((DeviceDriver.AttributeComputation.CProducerConsumer)this.m_AttributeComputation).TriggerMethodExecute(idxMethod, this.m_OnOffl, m_accessToGUIAllowed, true, methodZEDCallBack);
                 m_SetMethodFinishedEvent.WaitOne();
               }
             }
@@ -568,7 +568,7 @@ namespace DeviceDriver.DDMethods
     /// </summary>
     internal static void DDMethod_attrIdx___resource_block_2_0_METHOD1_get_Simulation_from_BlockError_cil_method_definition_attr(CAttributeComputation me, DeviceDriver.Types.eAttributeIdx attr, global::Types.eOnOfflineIdx OnOffl)
     {
-      CDDMethodContext context = new CDDMethodContext((CProducerConsumer)(object)me, attr, OnOffl, "__RESOURCE_BLOCK_2.0.METHOD.GET_SIMULATION_FROM_BLOCKERROR");
+      CDDMethodContext context = new CDDMethodContext((CProducerConsumer)me, attr, OnOffl, "__RESOURCE_BLOCK_2.0.METHOD.GET_SIMULATION_FROM_BLOCKERROR");
       try
       {
         uint BlkErrBit3 = 0;
@@ -606,7 +606,7 @@ namespace DeviceDriver.DDMethods
     /// </summary>
     internal static void DDMethod_attrIdx___resource_block_2_0_METHOD2_CheckHardwareLock_cil_method_definition_attr(CAttributeComputation me, DeviceDriver.Types.eAttributeIdx attr, global::Types.eOnOfflineIdx OnOffl)
     {
-      CDDMethodContext context = new CDDMethodContext((CProducerConsumer)(object)me, attr, OnOffl, "__RESOURCE_BLOCK_2.0.METHOD.CHECKHARDWARELOCK");
+      CDDMethodContext context = new CDDMethodContext((CProducerConsumer)me, attr, OnOffl, "__RESOURCE_BLOCK_2.0.METHOD.CHECKHARDWARELOCK");
       try
       {
         uint HWlockIsActive = (UInt32)0;
@@ -646,7 +646,7 @@ namespace DeviceDriver.DDMethods
     /// </summary>
     internal static void DDMethod_attrIdx_TotTB_0_METHOD1_setTotUnit1Offline_cil_method_definition_attr(CAttributeComputation me, DeviceDriver.Types.eAttributeIdx attr, global::Types.eOnOfflineIdx OnOffl)
     {
-      CDDMethodContext context = new CDDMethodContext((CProducerConsumer)(object)me, attr, OnOffl, "TOTTB.0.METHOD.SETTOTUNIT1OFFLINE");
+      CDDMethodContext context = new CDDMethodContext((CProducerConsumer)me, attr, OnOffl, "TOTTB.0.METHOD.SETTOTUNIT1OFFLINE");
       try
       {
         uint pRT_013_PARAMETER = 0;
@@ -700,7 +700,7 @@ namespace DeviceDriver.DDMethods
     /// </summary>
     internal static void DDMethod_attrIdx_TotTB_0_METHOD2_setTotUnit2Offline_cil_method_definition_attr(CAttributeComputation me, DeviceDriver.Types.eAttributeIdx attr, global::Types.eOnOfflineIdx OnOffl)
     {
-      CDDMethodContext context = new CDDMethodContext((CProducerConsumer)(object)me, attr, OnOffl, "TOTTB.0.METHOD.SETTOTUNIT2OFFLINE");
+      CDDMethodContext context = new CDDMethodContext((CProducerConsumer)me, attr, OnOffl, "TOTTB.0.METHOD.SETTOTUNIT2OFFLINE");
       try
       {
         uint pRT_001_PARAMETER = 0;
@@ -752,7 +752,7 @@ namespace DeviceDriver.DDMethods
     /// </summary>
     internal static void DDMethod_attrIdx_TotTB_0_METHOD3_setTotUnit3Offline_cil_method_definition_attr(CAttributeComputation me, DeviceDriver.Types.eAttributeIdx attr, global::Types.eOnOfflineIdx OnOffl)
     {
-      CDDMethodContext context = new CDDMethodContext((CProducerConsumer)(object)me, attr, OnOffl, "TOTTB.0.METHOD.SETTOTUNIT3OFFLINE");
+      CDDMethodContext context = new CDDMethodContext((CProducerConsumer)me, attr, OnOffl, "TOTTB.0.METHOD.SETTOTUNIT3OFFLINE");
       try
       {
         uint pRT_012_PARAMETER = 0;
@@ -806,7 +806,7 @@ namespace DeviceDriver.DDMethods
     /// </summary>
     internal static void DDMethod_attrIdx_DTMObjects_0_METHOD1_set_Access_Mode_cil_method_definition_attr(CAttributeComputation me, DeviceDriver.Types.eAttributeIdx attr, global::Types.eOnOfflineIdx OnOffl)
     {
-      CDDMethodContext context = new CDDMethodContext((CProducerConsumer)(object)me, attr, OnOffl, "DTMOBJECTS.0.METHOD.SET_ACCESS_MODE");
+      CDDMethodContext context = new CDDMethodContext((CProducerConsumer)me, attr, OnOffl, "DTMOBJECTS.0.METHOD.SET_ACCESS_MODE");
       try
       {
         float ddc_MethodVariable1 = 0;
@@ -861,7 +861,7 @@ namespace DeviceDriver.DDMethods
     /// </summary>
     internal static void DDMethod_attrIdx_DTMObjects_0_METHOD2_SetDownloadActive_cil_method_definition_attr(CAttributeComputation me, DeviceDriver.Types.eAttributeIdx attr, global::Types.eOnOfflineIdx OnOffl)
     {
-      CDDMethodContext context = new CDDMethodContext((CProducerConsumer)(object)me, attr, OnOffl, "DTMOBJECTS.0.METHOD.SETDOWNLOADACTIVE");
+      CDDMethodContext context = new CDDMethodContext((CProducerConsumer)me, attr, OnOffl, "DTMOBJECTS.0.METHOD.SETDOWNLOADACTIVE");
       try
       {
         CDDMethod.put_unsigned_value(context, __ddc__item_id(1604), 0, (UInt32)1);
@@ -892,7 +892,7 @@ namespace DeviceDriver.DDMethods
     /// </summary>
     internal static void DDMethod_attrIdx_DTMObjects_0_METHOD3_EnsureUnlockedDevice_cil_method_definition_attr(CAttributeComputation me, DeviceDriver.Types.eAttributeIdx attr, global::Types.eOnOfflineIdx OnOffl)
     {
-      CDDMethodContext context = new CDDMethodContext((CProducerConsumer)(object)me, attr, OnOffl, "DTMOBJECTS.0.METHOD.ENSUREUNLOCKEDDEVICE");
+      CDDMethodContext context = new CDDMethodContext((CProducerConsumer)me, attr, OnOffl, "DTMOBJECTS.0.METHOD.ENSUREUNLOCKEDDEVICE");
       try
       {
         UInt32 Access_Mode_resp_code = 0;
@@ -949,7 +949,7 @@ namespace DeviceDriver.DDMethods
     /// </summary>
     internal static void DDMethod_attrIdx_DTMObjects_0_METHOD4_RestoreDeviceLocking_cil_method_definition_attr(CAttributeComputation me, DeviceDriver.Types.eAttributeIdx attr, global::Types.eOnOfflineIdx OnOffl)
     {
-      CDDMethodContext context = new CDDMethodContext((CProducerConsumer)(object)me, attr, OnOffl, "DTMOBJECTS.0.METHOD.RESTOREDEVICELOCKING");
+      CDDMethodContext context = new CDDMethodContext((CProducerConsumer)me, attr, OnOffl, "DTMOBJECTS.0.METHOD.RESTOREDEVICELOCKING");
       try
       {
         UInt32 ddc_MethodVariable0108 = 0;
@@ -999,7 +999,7 @@ namespace DeviceDriver.DDMethods
     /// </summary>
     internal static void DDMethod_attrIdx_DTMObjects_0_METHOD5_SetDownloadInactive_cil_method_definition_attr(CAttributeComputation me, DeviceDriver.Types.eAttributeIdx attr, global::Types.eOnOfflineIdx OnOffl)
     {
-      CDDMethodContext context = new CDDMethodContext((CProducerConsumer)(object)me, attr, OnOffl, "DTMOBJECTS.0.METHOD.SETDOWNLOADINACTIVE");
+      CDDMethodContext context = new CDDMethodContext((CProducerConsumer)me, attr, OnOffl, "DTMOBJECTS.0.METHOD.SETDOWNLOADINACTIVE");
       try
       {
         CDDMethod.put_unsigned_value(context, __ddc__item_id(1604), (UInt32)0, (UInt32)0);
@@ -1030,7 +1030,7 @@ namespace DeviceDriver.DDMethods
     /// </summary>
     internal static void DDMethod_attrIdx_DTMObjects_0_METHOD6_DownloadSendParameters_cil_method_definition_attr(CAttributeComputation me, DeviceDriver.Types.eAttributeIdx attr, global::Types.eOnOfflineIdx OnOffl)
     {
-      CDDMethodContext context = new CDDMethodContext((CProducerConsumer)(object)me, attr, OnOffl, "DTMOBJECTS.0.METHOD.DOWNLOADSENDPARAMETERS");
+      CDDMethodContext context = new CDDMethodContext((CProducerConsumer)me, attr, OnOffl, "DTMOBJECTS.0.METHOD.DOWNLOADSENDPARAMETERS");
       try
       {
         int stVariable = 0;
@@ -1246,7 +1246,7 @@ namespace DeviceDriver.DDMethods
     /// </summary>
     internal static void DDMethod_attrIdx_DTMObjects_0_METHOD7_SetAmplifierDeviceType_cil_method_definition_attr(CAttributeComputation me, DeviceDriver.Types.eAttributeIdx attr, global::Types.eOnOfflineIdx OnOffl)
     {
-      CDDMethodContext context = new CDDMethodContext((CProducerConsumer)(object)me, attr, OnOffl, "DTMOBJECTS.0.METHOD.SETAMPLIFIERDEVICETYPE");
+      CDDMethodContext context = new CDDMethodContext((CProducerConsumer)me, attr, OnOffl, "DTMOBJECTS.0.METHOD.SETAMPLIFIERDEVICETYPE");
       try
       {
         UInt32 isAmplified = 0;
@@ -1295,7 +1295,7 @@ namespace DeviceDriver.DDMethods
     /// </summary>
     internal static void DDMethod_attrIdx_DTMObjects_0_METHOD8_CompareDeviceType_cil_method_definition_attr(CAttributeComputation me, DeviceDriver.Types.eAttributeIdx attr, global::Types.eOnOfflineIdx OnOffl)
     {
-      CDDMethodContext context = new CDDMethodContext((CProducerConsumer)(object)me, attr, OnOffl, "DTMOBJECTS.0.METHOD.COMPAREDEVICETYPE");
+      CDDMethodContext context = new CDDMethodContext((CProducerConsumer)me, attr, OnOffl, "DTMOBJECTS.0.METHOD.COMPAREDEVICETYPE");
       try
       {
         float DeviceType = 0;
@@ -1354,7 +1354,7 @@ namespace DeviceDriver.DDMethods
     /// </summary>
     internal static void DDMethod_attrIdx_DTMObjects_0_METHOD9_SetDeviceTypeLocal_cil_method_definition_attr(CAttributeComputation me, DeviceDriver.Types.eAttributeIdx attr, global::Types.eOnOfflineIdx OnOffl)
     {
-      CDDMethodContext context = new CDDMethodContext((CProducerConsumer)(object)me, attr, OnOffl, "DTMOBJECTS.0.METHOD.SETDEVICETYPELOCAL");
+      CDDMethodContext context = new CDDMethodContext((CProducerConsumer)me, attr, OnOffl, "DTMOBJECTS.0.METHOD.SETDEVICETYPELOCAL");
       try
       {
         float DeviceType = 0;
@@ -1393,7 +1393,7 @@ namespace DeviceDriver.DDMethods
     /// </summary>
     internal static void DDMethod_attrIdx___DDC_addons_0_METHOD1___DDC__method_download_set_device_out_of_service_cil_method_definition_attr(CAttributeComputation me, DeviceDriver.Types.eAttributeIdx attr, global::Types.eOnOfflineIdx OnOffl)
     {
-      CDDMethodContext context = new CDDMethodContext((CProducerConsumer)(object)me, attr, OnOffl, "__DDC_ADDONS.0.METHOD.__DDC__METHOD_DOWNLOAD_SET_DEVICE_OUT_OF_SERVICE");
+      CDDMethodContext context = new CDDMethodContext((CProducerConsumer)me, attr, OnOffl, "__DDC_ADDONS.0.METHOD.__DDC__METHOD_DOWNLOAD_SET_DEVICE_OUT_OF_SERVICE");
       try
       {
         const byte OOS = 128; // out of service
@@ -1998,7 +1998,7 @@ namespace DeviceDriver.DDMethods
     /// </summary>
     internal static void DDMethod_attrIdx___DDC_addons_0_METHOD2___DDC__PerformIdentCheck_cil_method_definition_attr(CAttributeComputation me, DeviceDriver.Types.eAttributeIdx attr, global::Types.eOnOfflineIdx OnOffl)
     {
-      CDDMethodContext context = new CDDMethodContext((CProducerConsumer)(object)me, attr, OnOffl, "__DDC_ADDONS.0.METHOD.__DDC__PERFORMIDENTCHECK");
+      CDDMethodContext context = new CDDMethodContext((CProducerConsumer)me, attr, OnOffl, "__DDC_ADDONS.0.METHOD.__DDC__PERFORMIDENTCHECK");
       try
       {
         const byte kResult_Identical = 1;
@@ -3619,9 +3619,9 @@ namespace DeviceDriver.DDMethods
       if ((attrflags & global::Types.tAttributeFlags.VALID) == 0)
       {
         global::Types.tObserverCallBack _myCallBackMethod4GetStatusString = context.myCallBackMethod4GetStatusString;
-        ((DeviceDriver.AttributeComputation.CProducerConsumer)(object)context.m_AttributeComputation).StartObserve(idxAttribute, context.m_OnOffl, _myCallBackMethod4GetStatusString);
+        ((DeviceDriver.AttributeComputation.CProducerConsumer)context.m_AttributeComputation).StartObserve(idxAttribute, context.m_OnOffl, _myCallBackMethod4GetStatusString);
         context.Wait4GetStatusString();
-        ((DeviceDriver.AttributeComputation.CProducerConsumer)(object)context.m_AttributeComputation).StopObserve(idxAttribute, context.m_OnOffl, _myCallBackMethod4GetStatusString);
+        ((DeviceDriver.AttributeComputation.CProducerConsumer)context.m_AttributeComputation).StopObserve(idxAttribute, context.m_OnOffl, _myCallBackMethod4GetStatusString);
       }
       global::Types.IAttributeValueBase value = context.m_AttributeComputation.AttributeGetValue(idxAttribute, context.m_OnOffl);
       if (value is CAttrValueEnumList)
@@ -3946,7 +3946,7 @@ namespace DeviceDriver.DDMethods
         context.m_LastAccessedItemId = id;
         context.m_LastAccessedMemberId = member_id;
 
-        ((DeviceDriver.AttributeComputation.CProducerConsumer)(object)context.m_AttributeComputation).StartObserve(idxAttribute, context.m_OnOffl, receiver.ObserverCallback);
+        ((DeviceDriver.AttributeComputation.CProducerConsumer)context.m_AttributeComputation).StartObserve(idxAttribute, context.m_OnOffl, receiver.ObserverCallback);
         context.m_AttributeComputation.DeviceInteraction.Destroy(idxParam, context.m_OnOffl);
 
         bool vldAttributeReceived = false;
@@ -3997,7 +3997,7 @@ namespace DeviceDriver.DDMethods
             }
           }
         }
-        ((DeviceDriver.AttributeComputation.CProducerConsumer)(object)context.m_AttributeComputation).StopObserve(idxAttribute, context.m_OnOffl, receiver.ObserverCallback);
+        ((DeviceDriver.AttributeComputation.CProducerConsumer)context.m_AttributeComputation).StopObserve(idxAttribute, context.m_OnOffl, receiver.ObserverCallback);
 
         // If the loop ended through the user's abort, none of these branches applies and
         // BLTIN_SUCCESS is returned.
