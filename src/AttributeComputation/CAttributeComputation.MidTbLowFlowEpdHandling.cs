@@ -19,7 +19,7 @@ static private void StartCompute_attrIdx_MidTB_0_PARAM25_SYSPARASYSTEMDAMPING_ci
 {
 {
 // && binds tighter than ||, so this reads ((DATASETSTATE == 0 || (WRITE_LOCK == 1 &&
-// MODE_BLK2_ACTUAL has bit e80)) && HMISTATELOCKING is 1 or 2) || DOWNLOAD_ACTIVE == 1. An active
+// MODE_BLK2_ACTUAL has bit 0x80)) && HMISTATELOCKING is 1 or 2) || DOWNLOAD_ACTIVE == 1. An active
 // download alone makes the parameter read-only. Otherwise HMISTATELOCKING must be 1 or 2 and one
 // of the first two conditions must hold. Example: DATASETSTATE 0, HMISTATELOCKING 2 and
 // DOWNLOAD_ACTIVE 0 give ReadOnly. HMISTATELOCKING 0 with DOWNLOAD_ACTIVE 0 gives ReadWrite
@@ -47,7 +47,7 @@ static private void StartCompute_attrIdx_MidTB_0_PARAM26_SYSPARAINTEGRATIONTIME_
 {
 {
 // Same grouping as the damping rule: download active, or a display lock of 1 or 2 combined with
-// dataset state 0 or write lock plus mode bit e80.
+// dataset state 0 or write lock plus mode bit 0x80.
 if((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE,idx)).value==0||((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK,idx)).value==1&&((((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam_MidTB_0_PARAM5_MODE_BLK2_ACTUAL,idx)).value & 0x80)!=0))&&((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING,idx)).value==1)||(((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING,idx)).value==2))||(((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE,idx)).value==1))((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value=eHandling.eHandlingReadOnly;else
 ((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value=eHandling.eHandlingReadWrite;
 }//if
@@ -114,7 +114,7 @@ static private void StartCompute_attrIdx_MidTB_0_PARAM30_SUPERVISIONSAVEPERSISTA
 {
 {
 // The first else belongs to the inner if and the second to the outer one. The result is ReadOnly
-// only when HMISTATELOCKING is 2 and either DATASETSTATE is 0 or WRITE_LOCK is 1 with bit e80 set
+// only when HMISTATELOCKING is 2 and either DATASETSTATE is 0 or WRITE_LOCK is 1 with bit 0x80 set
 // in MODE_BLK2_ACTUAL. HMISTATELOCKING 1 leaves the parameter ReadWrite, and a running download
 // does not lock it. Example: DATASETSTATE 0 with HMISTATELOCKING 1 gives ReadWrite here, where the
 // damping rule gives ReadOnly.
