@@ -316,32 +316,22 @@ namespace DeviceDriver.DeviceInteraction {
 		}
 
 		private void HandleFinishedWriteTransactionContAfterPostWriteActionsFinished(CTransactionInfo TInfo, bool ActionsSucceeded) {
-			if (ActionsSucceeded) {
-				TInfo.sendData = null;
-				if (TInfo.userCallback != null) {
-					eParamIdx paramIdx = CAttributeIdx.ValueAttrIdx2ParamIdx(TInfo.score.thisAttributeIdx);
-					TInfo.userCallback(
-						DevParameterGetValue(paramIdx, Types.eOnOfflineIdx.Online),
-						DevParameterGetFlags(paramIdx),
-						(int)CAttributeIdx.ParamIdx2ValueAttrIdx(paramIdx),
-						Types.eOnOfflineIdx.Online);
-				}
-			} else {
+			if (!ActionsSucceeded) {
 				// If post-write actions fail, the parameter is flagged with a value error and the
 				// caller's callback is still invoked.
 				log.Error("PostWriteAction failed");
-				TInfo.sendData = null;
-				eParamIdx paramIdx = CAttributeIdx.ValueAttrIdx2ParamIdx(TInfo.score.thisAttributeIdx);
 				DevParameterSetFlags(
-					paramIdx,
+					CAttributeIdx.ValueAttrIdx2ParamIdx(TInfo.score.thisAttributeIdx),
 					tParamFlags.eValueError);
-				if (TInfo.userCallback != null) {
-					TInfo.userCallback(
-						DevParameterGetValue(paramIdx, Types.eOnOfflineIdx.Online),
-						DevParameterGetFlags(paramIdx),
-						(int)CAttributeIdx.ParamIdx2ValueAttrIdx(paramIdx),
-						Types.eOnOfflineIdx.Online);
-				}
+			}
+			TInfo.sendData = null;
+			if (TInfo.userCallback != null) {
+				eParamIdx paramIdx = CAttributeIdx.ValueAttrIdx2ParamIdx(TInfo.score.thisAttributeIdx);
+				TInfo.userCallback(
+					DevParameterGetValue(paramIdx, Types.eOnOfflineIdx.Online),
+					DevParameterGetFlags(paramIdx),
+					(int)CAttributeIdx.ParamIdx2ValueAttrIdx(paramIdx),
+					Types.eOnOfflineIdx.Online);
 			}
 		}
 
