@@ -48,7 +48,7 @@ namespace DeviceDriver.Types
 			// An int gives 4 bytes; only the 3 low-order bytes are kept and reordered.
 			byte[] all = BitConverter.GetBytes(this.value);
 			byte[] b = new byte[3];
-			Array.Copy(all, BitConverter.IsLittleEndian ? 0 : 1, b, 0, 3);
+			Array.Copy(all, b, 3);
 			CParamValue.SetByteOrder(b);
 			return b;
 		}

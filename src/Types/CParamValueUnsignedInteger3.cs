@@ -43,7 +43,7 @@ namespace DeviceDriver.Types
 									// are kept to match ByteSize.
 									byte[]	allBytes	= BitConverter.GetBytes ( value );
 									byte[]	valueBytes	= new byte[3];
-									Array.Copy ( allBytes, BitConverter.IsLittleEndian ? 0 : 1, valueBytes, 0, 3 );
+									Array.Copy ( allBytes, valueBytes, 3 );
 									CParamValue.SetByteOrder ( valueBytes );
 									return valueBytes;
 								}
