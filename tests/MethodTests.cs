@@ -41,7 +41,12 @@ namespace DeviceDriver.Tests
         {
             using (FrameSession s = FrameSession.Online())
             {
-                Assert.Contains("Succeeded", s.Run("method __RESOURCE_BLOCK_2.0.METHOD.CHECKHARDWARELOCK"));
+                // each run reads the lock from the device and goes on when the device has answered,
+                // not at a later callback or the read's timeout
+                System.Diagnostics.Stopwatch watch = System.Diagnostics.Stopwatch.StartNew();
+                for (int i = 0; i < 5; i++)
+                    Assert.Contains("Succeeded", s.Run("method __RESOURCE_BLOCK_2.0.METHOD.CHECKHARDWARELOCK"));
+                Assert.True(watch.ElapsedMilliseconds < 4000, watch.ElapsedMilliseconds + " ms");
                 s.Run("device __RESOURCE_BLOCK_2.0.WRITE_LOCK 02");
                 string answer = s.Run("method __RESOURCE_BLOCK_2.0.METHOD.CHECKHARDWARELOCK");
                 Assert.Contains("error: Hardwarelock is active", answer);

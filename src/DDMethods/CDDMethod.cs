@@ -509,6 +509,7 @@ namespace DeviceDriver.DDMethods
           paramflags = (global::Types.tParamFlags)_receivedCallbacks.Dequeue();
           Attr = (int)_receivedCallbacks.Dequeue();
           Status = (global::Types.eOnOfflineIdx)_receivedCallbacks.Dequeue();
+          if (_receivedCallbacks.Count > 0) this._ReceivedEvent.Set();
         }
       }
 
@@ -527,6 +528,7 @@ namespace DeviceDriver.DDMethods
             paramflags = (global::Types.tParamFlags)_receivedCallbacks.Dequeue();
             Attr = (int)_receivedCallbacks.Dequeue();
             Status = (global::Types.eOnOfflineIdx)_receivedCallbacks.Dequeue();
+            if (_receivedCallbacks.Count > 0) this._ReceivedEvent.Set();
           }
         else
         {
@@ -540,8 +542,9 @@ namespace DeviceDriver.DDMethods
       }
 
       /// <summary>
-      /// Enqueue under the lock and signal afterwards, so that a woken reader always finds all five
-      /// entries of the group.
+      /// Enqueue and signal under the lock, so that a woken reader always finds all five entries of
+      /// the group. The event keeps one signal for several groups; a reader that leaves groups in
+      /// the queue signals again for them.
       /// </summary>
       void myCallBackMethod(global::Types.IAttributeValueBase value, global::Types.tAttributeFlags attrflags, global::Types.tParamFlags paramflags, int Attr, global::Types.eOnOfflineIdx Status)
       {
@@ -552,8 +555,8 @@ namespace DeviceDriver.DDMethods
           this._receivedCallbacks.Enqueue(paramflags);
           this._receivedCallbacks.Enqueue(Attr);
           this._receivedCallbacks.Enqueue(Status);
+          this._ReceivedEvent.Set();
         }
-        this._ReceivedEvent.Set();
       }
 
     }
