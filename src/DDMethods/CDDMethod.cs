@@ -4037,8 +4037,9 @@ namespace DeviceDriver.DDMethods
 
     /// <summary>
     /// Sends the cached value to the device. Online, it polls every 100 ms until LAST_SEND_OK or
-    /// COMM_ERROR is set and then drops the backup entry, success or not, so the sent value is not
-    /// rolled back. Offline it returns at once and keeps the backup.
+    /// COMM_ERROR is set, or gives BLTIN_FAIL_COMM_ERROR after 10 s without either, and then drops
+    /// the backup entry, success or not, so the sent value is not rolled back. Offline it returns
+    /// at once and keeps the backup.
     /// </summary>
     private static int send_value(CDDMethodContext context, uint id, uint member_id)
     {
@@ -4069,6 +4070,11 @@ namespace DeviceDriver.DDMethods
             break;
           }
           if ((paramFlags & global::Types.tParamFlags.COMM_ERROR) != 0)
+          {
+            retCode = eBIRC.BLTIN_FAIL_COMM_ERROR;
+            break;
+          }
+          if (t >= 1000 * 10)
           {
             retCode = eBIRC.BLTIN_FAIL_COMM_ERROR;
             break;
