@@ -2239,7 +2239,7 @@ namespace DeviceDriver.DDMethods
     {
       bool fitted;
       int copylen = (Math.Min(dst.Length, maxlen)) - 1;
-      System.Text.Encoding.GetEncoding("windows-1252").GetBytes(src, 0, copylen, dst, 0);
+      System.Text.Encoding.GetEncoding("windows-1252").GetBytes(src, 0, Math.Min(copylen, src.Length), dst, 0);
       if (copylen < src.Length)
       {
         dst[copylen] = 0;
