@@ -119,9 +119,9 @@ namespace DeviceDriver.Types
 
 		public			byte[]	GetValueBytes ()
 								{
-									// This is not a copy, so the reordering below alters the
-									// stored value itself, and each call flips it again.
-									byte[]	newvalue = value;
+									// A copy, so the reordering below leaves the stored value
+									// as it is.
+									byte[]	newvalue = (byte[])value.Clone ();
 									CParamValue.SetByteOrder ( newvalue );
 									CParamValue.SetBitOrder ( newvalue, 0, this.ByteSize );
 									return newvalue;
