@@ -43,7 +43,8 @@ namespace DeviceDriver.AttributeIdTable
         }
 
         /// <summary>
-        /// Enumerates every TLO from 0 up to the number of entries in TLOAttributes_first.
+        /// Enumerates every TLO after 0 (noTLOIdx, no object) up to the last entry of
+        /// TLOAttributes_first.
         /// </summary>
         internal static IEnumerator GetTLOEnumerator() => new CTLOIterator(0, (uint)TLOAttributes_first.Length);
 
