@@ -4069,12 +4069,7 @@ namespace DeviceDriver.DDMethods
             retCode = eBIRC.BLTIN_SUCCESS;
             break;
           }
-          if ((paramFlags & global::Types.tParamFlags.COMM_ERROR) != 0)
-          {
-            retCode = eBIRC.BLTIN_FAIL_COMM_ERROR;
-            break;
-          }
-          if (t >= 1000 * 10)
+          if ((paramFlags & global::Types.tParamFlags.COMM_ERROR) != 0 || t >= 1000 * 10)
           {
             retCode = eBIRC.BLTIN_FAIL_COMM_ERROR;
             break;
